@@ -19,7 +19,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // is sign-extended by the varint encoding and takes 10 bytes, while an id of 1 takes one
         // byte.
         int key0 = obj.role_id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key0, writer);
         // This re-emits any unknown fields kept from an earlier read. A message passed on through
         // this code therefore keeps fields that a newer schema added.
@@ -74,10 +74,10 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_RemoveSkill), obj.GetType());
         }
         int key0 = obj.obj_id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key0, writer);
         int key1 = obj.skill_id;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key1, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -137,16 +137,16 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_Revive), obj.GetType());
         }
         int key0 = obj.role_id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key0, writer);
         bool key1 = obj.is_player_self;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(key1, writer);
         int key2 = obj.hero_id;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key2, writer);
         int key3 = obj.camp_id;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key3, writer);
         SyleDor.Position key4 = obj.position;
         // A null position writes no field 5 at all. The reader then leaves its own position as it
@@ -278,7 +278,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessage), obj.GetType());
         }
         bool key0 = obj.is_with_tag;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(key0, writer);
         string key1 = obj.name;
         if (key1 != null) {
@@ -402,7 +402,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessage.EventArg), obj.GetType());
         }
         int key0 = obj.val_type;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key0, writer);
         string key1 = obj.str_val;
         if (key1 != null) {
@@ -469,7 +469,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessageById), obj.GetType());
         }
         int key0 = obj.obj_id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key0, writer);
         string key1 = obj.msg;
         if (key1 != null) {
@@ -574,7 +574,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessageById.EventArg), obj.GetType());
         }
         int key0 = obj.val_type;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(key0, writer);
         string key1 = obj.str_val;
         if (key1 != null) {
@@ -640,7 +640,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // An unsigned varint uses 7 bits per byte. For example, 100 takes one byte, 300 takes two,
         // and 0xFFFFFFFF takes five, one more than a fixed 32-bit field.
         uint key0 = obj.rim_color_1;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteUInt32(key0, writer);
         float key1 = obj.rim_power_1;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
@@ -649,7 +649,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(key2, writer);
         uint key3 = obj.rim_color_2;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteUInt32(key3, writer);
         float key4 = obj.rim_power_2;
         ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
@@ -759,15 +759,15 @@ public sealed partial class ProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShakeHands_Ret), obj.GetType());
         }
         SyleDor.Msg_RC_ShakeHands_Ret.RetType key0 = obj.auth_result;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-        // The wire values are fixed here: Type_AuthSucceed is 0 and Type_AuthFailed is 1, whatever
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        // The wire values are fixed here: RetCancel is 0 and RetOK is 1, whatever
         // numbers the C# enum gives them. Reordering the enum does not change the wire format, but
         // adding a member needs a new case here.
         switch (key0) {
-            case SyleDor.Msg_RC_ShakeHands_Ret.RetType.Type_AuthSucceed:
+            case SyleDor.Msg_RC_ShakeHands_Ret.RetType.RetCancel:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case SyleDor.Msg_RC_ShakeHands_Ret.RetType.Type_AuthFailed:
+            case SyleDor.Msg_RC_ShakeHands_Ret.RetType.RetOK:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:

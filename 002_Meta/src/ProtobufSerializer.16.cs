@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
 /// removing or reordering a case, or a type in that list, shifts every later key and sends raw data
 /// to the wrong reader.
 /// </summary>
-protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 {
 // Each case casts value to exactly the type for its key. A non-null value of any other type throws
 // InvalidCastException, because the cast is explicit and does no conversion. For these class

@@ -27,9 +27,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_HitCountChanged)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_HitCountChanged), obj.GetType());}
         // Unlike Msg_CRC_Create, zero values are still sent here. For example, hit_count 5 encodes
         // as header byte 0x10 followed by 0x05, and a 0 costs the same two bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32((int)obj.max_multi_hit_count, writer);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32((int)obj.hit_count, writer);
         // Unknown fields captured on read are emitted after the known ones, so a message passes
         // through a build with an older schema without losing data.
@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::SyleDor.Msg_CR_ShakeHands obj, ProtoBuf.ProtoWriter writer)
     {
         if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_ShakeHands)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_ShakeHands), obj.GetType());}
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // auth_key is written as an unsigned varint and always sent, even when it is 0.
         ProtoBuf.ProtoWriter.WriteUInt32((uint)obj.auth_key, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -132,7 +132,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::SyleDor.Msg_CR_SwitchDebug obj, ProtoBuf.ProtoWriter writer)
     {
         if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_SwitchDebug)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_SwitchDebug), obj.GetType());}
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The flag is always written; false goes out as a 0 varint.
         ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.is_debug, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -163,7 +163,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_UserMoveToAttack)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_UserMoveToAttack), obj.GetType());}
         // target_id is a signed varint: small non-negative ids take 1 to 2 bytes, but any negative
         // value takes 10 bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32((int)obj.target_id, writer);
         // Floats use Fixed32, so each takes a one-byte header plus 4 bytes no matter what value it
         // holds.
@@ -291,7 +291,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // an existing object the earlier value is kept.
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -300,7 +300,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // Only true is written. A false flag is simply absent on the wire.
             if (val)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
             }
         }
@@ -308,7 +308,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			int val = (int)obj.hero_id;
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -316,7 +316,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			int val = (int)obj.camp_id;
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -348,7 +348,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             foreach(int item in obj.skill_levels)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(item, writer);
             }
         }
@@ -358,7 +358,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			long val = (long)obj.scene_start_time;
             if (val != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(val, writer);
             }
         }
@@ -377,7 +377,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             foreach(int item in obj.shop_equipments_id)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(item, writer);
             }
         }
@@ -385,7 +385,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			int val = (int)obj.role_level;
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -393,7 +393,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			int val = (int)obj.hero_hp;
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -470,7 +470,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					if (reader.WireType == ProtoBuf.WireType.String)
 					{
 						var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 							lobj_skill_levels.Add((int)reader.ReadInt32());
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					} else
@@ -512,7 +512,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					if (reader.WireType == ProtoBuf.WireType.String)
 					{
 						var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 							lobj_shop_equipments_id.Add((int)reader.ReadInt32());
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					} else
@@ -560,7 +560,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // encodes as an empty message.
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -596,7 +596,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // role_id is skipped when it is 0, but face_direction below is always written.
             if (val != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }

@@ -608,10 +608,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // A repeated field 3 merges into the current position object. The sub-item token
                 // must be closed before the next header is read, or the outer loop would misread
                 // the nested bytes as top-level fields.
-                SyleDor.Position _ = message.position; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                _ = Read(_,reader);ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)(_) != null) {
-                    message.position = _;
+                SyleDor.Position pos = message.position; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                pos = Read(pos,reader);ProtoBuf.ProtoReader.EndSubItem(token,reader);
+                if((object)(pos) != null) {
+                    message.position = pos;
                 }
                 break;
             }
@@ -722,10 +722,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
                 // Same merge rule as the start message: an existing position is reused and only
                 // fields present on the wire overwrite it.
-                SyleDor.Position _ = message.position; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                _ = Read(_,reader);ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)(_) != null) {
-                    message.position = _;
+                SyleDor.Position pos = message.position; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                pos = Read(pos,reader);ProtoBuf.ProtoReader.EndSubItem(token,reader);
+                if((object)(pos) != null) {
+                    message.position = pos;
                 }
                 break;
             }

@@ -116,20 +116,20 @@ public sealed partial class ProtobufSerializer : TypeModel {
         long send_time = obj.send_time;
         // send_time is always written, even when it is 0. A 64-bit varint takes 1 byte for small
         // values and up to 10 bytes for large or negative ones.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(send_time, dest);
         int role_id = obj.role_id;
         // role_id is skipped when it is 0. A reader merging into an existing object therefore
         // keeps that object's old role_id rather than resetting it to 0; only a new object ends up
         // with 0.
         if (role_id != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(role_id, dest);
         }
         int skill_id = obj.skill_id;
         // skill_id is always written, so 0 still travels on the wire. As an Int32 varint, a
         // negative id such as -1 is sign-extended to 10 bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(skill_id, dest);
         // A null stand_pos writes nothing. A reader then keeps whatever stand_pos it already had.
         if (obj.stand_pos != null) {
@@ -223,10 +223,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
     {
         if (obj.GetType() != typeof(global::SyleDor.Msg_CRC_StopGfxImpact)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_StopGfxImpact), obj.GetType());
         int target_Id = obj.target_Id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(target_Id, dest);
         int impact_Id = obj.impact_Id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(impact_Id, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -277,11 +277,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
         if (obj.GetType() != typeof(global::SyleDor.Msg_CRC_StopSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_StopSkill), obj.GetType());
         int role_id = obj.role_id;
         if (role_id != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(role_id, dest);
         }
         int skill_id = obj.skill_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(skill_id, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -328,19 +328,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
     {
         if (obj.GetType() != typeof(global::SyleDor.Msg_LC_AddAssetsResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_AddAssetsResult), obj.GetType());
         int m_Money = obj.m_Money;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_Money, dest);
         int m_Gold = obj.m_Gold;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_Gold, dest);
         int m_Exp = obj.m_Exp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_Exp, dest);
         int m_Stamina = obj.m_Stamina;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_Stamina, dest);
         int m_Result = obj.m_Result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_Result, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -415,7 +415,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // 0 is not sent at all.
         ulong m_TargetGuid = obj.m_TargetGuid;
         if (m_TargetGuid != default(ulong)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(m_TargetGuid, dest);
         }
         string m_TargetNick = obj.m_TargetNick;
@@ -434,7 +434,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
         }
         int m_Result = obj.m_Result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_Result, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -504,16 +504,16 @@ public sealed partial class ProtobufSerializer : TypeModel {
     {
         if (obj.GetType() != typeof(global::SyleDor.Msg_LC_AddItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_AddItemResult), obj.GetType());
         int m_ItemId = obj.m_ItemId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_ItemId, dest);
         int m_RandomProperty = obj.m_RandomProperty;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_RandomProperty, dest);
         int m_Result = obj.m_Result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_Result, dest);
         int m_ItemCount = obj.m_ItemCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_ItemCount, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -573,10 +573,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
     {
         if (obj.GetType() != typeof(global::SyleDor.Msg_LC_BuyLevelUpHeroResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_BuyLevelUpHeroResult), obj.GetType());
         int m_HeroId = obj.m_HeroId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_HeroId, dest);
         int m_Level = obj.m_Level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_Level, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -621,10 +621,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // The bool is sent as a varint, 1 byte holding 0 or 1, and it is always written, so false
         // is explicit on the wire.
         bool m_Succeed = obj.m_Succeed;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(m_Succeed, dest);
         int m_CurDiamond = obj.m_CurDiamond;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(m_CurDiamond, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

@@ -163,7 +163,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     // consumes the next header only if it has the same number, so a different
                     // field ends the loop and goes back to the outer switch. An element appearing
                     // later in the stream enters this case again and is appended after the earlier
-                    // ones.
+                    // ones. The list's field number is taken before the loop: after a nested Read,
+                    // FieldNumber holds the last field read inside the element.
+                    num = source.FieldNumber;
                     do {
                         List<SyleDor.ItemDataMsg> list145 = list14;
                         var tok = ProtoReader.StartSubItem(source);
@@ -172,9 +174,6 @@ public sealed partial class ProtobufSerializer : TypeModel {
                         var tmp146 = Read((SyleDor.ItemDataMsg)null, source);
                         ProtoReader.EndSubItem(tok, source);
                         list145.Add(tmp146);
-                        // The loop compares against the field number just read. It must be taken
-                        // before TryReadFieldHeader, which moves the reader on.
-                        num = source.FieldNumber;
                     } while (source.TryReadFieldHeader(num));
                     break;
                 }
@@ -185,13 +184,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     }
                     List<SyleDor.SkillDataInfo> list15 = obj.SkillInfo;
                     if (list15==null) list15 = new List<SyleDor.SkillDataInfo>();
+                    num = source.FieldNumber;
                     do {
                         List<SyleDor.SkillDataInfo> list157 = list15;
                         var tok = ProtoReader.StartSubItem(source);
                         var tmp158 = Read((SyleDor.SkillDataInfo)null, source);
                         ProtoReader.EndSubItem(tok, source);
                         list157.Add(tmp158);
-                        num = source.FieldNumber;
                     } while (source.TryReadFieldHeader(num));
                     break;
                 }
@@ -202,6 +201,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     }
                     List<SyleDor.LegacyDataMsg> list16 = obj.LegacyInfo;
                     if (list16==null) list16 = new List<SyleDor.LegacyDataMsg>();
+                    num = source.FieldNumber;
                     do {
                         List<SyleDor.LegacyDataMsg> list169 = list16;
                         var tok = ProtoReader.StartSubItem(source);
@@ -210,7 +210,6 @@ public sealed partial class ProtobufSerializer : TypeModel {
                         var tmp170 = Read((SyleDor.LegacyDataMsg)null, source);
                         ProtoReader.EndSubItem(tok, source);
                         list169.Add(tmp170);
-                        num = source.FieldNumber;
                     } while (source.TryReadFieldHeader(num));
                     break;
                 }
@@ -340,7 +339,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     // it can read packed data from other encoders. Removing either branch breaks
                     // reading data sent in that form.
                     if (source.WireType != WireType.String) {
-                        num = source.FieldNumber;
+                    num = source.FieldNumber;
                         do {
                             list15.Add(source.ReadBoolean());
                         } while (source.TryReadFieldHeader(num));
@@ -361,7 +360,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     List<int> list16 = obj.EnemyArray;
                     if (list16==null) list16 = new List<int>();
                     if (source.WireType != WireType.String) {
-                        num = source.FieldNumber;
+                    num = source.FieldNumber;
                         do {
                             list16.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(num));
@@ -380,7 +379,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     List<int> list17 = obj.EnemyAttrArray;
                     if (list17==null) list17 = new List<int>();
                     if (source.WireType != WireType.String) {
-                        num = source.FieldNumber;
+                    num = source.FieldNumber;
                         do {
                             list17.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(num));
@@ -398,13 +397,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     }
                     List<SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg> list18 = obj.UserImageArray;
                     if (list18==null) list18 = new List<SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg>();
+                    num = source.FieldNumber;
                     do {
                         List<SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg> list189 = list18;
                         var tok = ProtoReader.StartSubItem(source);
                         var tmp190 = Read((SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg)null, source);
                         ProtoReader.EndSubItem(tok, source);
                         list189.Add(tmp190);
-                        num = source.FieldNumber;
                     } while (source.TryReadFieldHeader(num));
                     break;
                 }

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
+using ProtoBuf;
+using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta {
     
     
     public sealed partial class ProtobufSerializer : TypeModel {
@@ -293,7 +294,7 @@ namespace ProtoBuf.Meta {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the nested Read create a fresh entry for each
                         // element.
-                        SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage newParent = Read(null, source);
+                        SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage newParent = Read((SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         val.Add(newParent);
                     }
@@ -445,7 +446,7 @@ namespace ProtoBuf.Meta {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The FriendInfoForMsg overload creates each entry from null, inside the
                         // bounds set by StartSubItem.
-                        SyleDor.FriendInfoForMsg newParent = Read(null, source);
+                        SyleDor.FriendInfoForMsg newParent = Read((SyleDor.FriendInfoForMsg)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         val.Add(newParent);
                     }
@@ -702,7 +703,7 @@ namespace ProtoBuf.Meta {
                     int fieldNumber = source.FieldNumber;
                     do {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage newParent = Read(null, source);
+                        SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage newParent = Read((SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         val.Add(newParent);
                     }
@@ -759,5 +760,4 @@ namespace ProtoBuf.Meta {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 #pragma warning restore 1591

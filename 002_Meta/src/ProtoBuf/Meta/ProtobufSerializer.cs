@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class ProtobufSerializer : TypeModel
     {
         /// <summary>
@@ -14,7 +14,7 @@ namespace ProtoBuf.Meta
                 ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestBuyActivityResult), ((object)(a)).GetType());
             {
                 int x = ((a.m_ActivityId));
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 // Int32 varints sign-extend negative values. So -1 takes 10 bytes while 300 takes
                 // 2 (0xAC 0x02), and negative ids or counts are costly to send.
                 ProtoWriter.WriteInt32(x, b);
@@ -85,7 +85,7 @@ namespace ProtoBuf.Meta
                 // An unsigned 64-bit varint uses 7 bits per byte. Small values take 1 byte and
                 // values of 2^63 or more take 10 bytes.
                 ulong x = ((a.m_Guid));
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteUInt64(x, b);
             }
             {
@@ -100,37 +100,37 @@ namespace ProtoBuf.Meta
             }
             {
                 uint x = ((a.m_ServerPort));
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteUInt32(x, b);
             }
             {
                 uint x = ((a.m_Key));
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteUInt32(x, b);
             }
             {
                 int x = ((a.m_HeroId));
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
             {
                 int x = ((a.m_CampId));
-                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
             {
                 int x = ((a.m_SceneType));
-                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
             {
                 int x = ((a.m_ActiveTollgate));
-                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
             {
                 int x = ((a.m_Result));
-                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -267,7 +267,7 @@ namespace ProtoBuf.Meta
                 ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestMarsStateResult), ((object)(a)).GetType());
             {
                 int x = ((a.m_Count));
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -323,7 +323,7 @@ namespace ProtoBuf.Meta
                         // them apart.
                         foreach (int fieldValue in arr)
                         {
-                            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                             ProtoWriter.WriteInt32(fieldValue, b);
                         }
                     }
@@ -365,7 +365,7 @@ namespace ProtoBuf.Meta
                             // length. EndSubItem then requires the packed block to be used up
                             // exactly, so a short or overlong block makes the read fail.
                             SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                             {
                                 x.Add(b.ReadInt32());
                             }
@@ -413,7 +413,7 @@ namespace ProtoBuf.Meta
                 // The result code is always written, even when it is 0. Every other scalar in this
                 // message is left out when zero.
                 int x = ((a.m_Result));
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(x, b);
             }
             {
@@ -422,7 +422,7 @@ namespace ProtoBuf.Meta
                 // so 0 must stay the default meaning for these values.
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -430,7 +430,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_Gold);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -438,7 +438,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_Stamina);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -446,7 +446,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_Exp);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -454,7 +454,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_Level);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -462,7 +462,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_CitySceneId);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -470,7 +470,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_BuyStaminaCount);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -478,7 +478,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_BuyMoneyCount);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -486,7 +486,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_CurSellItemGoldIncome);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -494,7 +494,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_Vip);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -502,7 +502,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_NewbieGuideScene);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -526,7 +526,7 @@ namespace ProtoBuf.Meta
                     {
                         foreach (int fieldValue in arr)
                         {
-                            ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, b);
+                            ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
                             ProtoWriter.WriteInt32(fieldValue, b);
                         }
                     }
@@ -678,7 +678,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_CurStage);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -713,7 +713,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_HeroId);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -721,7 +721,7 @@ namespace ProtoBuf.Meta
                 int x = (a.m_FirstChargeState);
                 if (x != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(x, b);
                 }
             }
@@ -730,4 +730,3 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
         }
     }
-}

@@ -38,6 +38,15 @@ public class AllTypesTests
         Assert.Equal(bytes, Encode(RuntimeTypeModel.Default, decoded));
     }
 
+    [Theory]
+    [MemberData(nameof(RegisteredTypes))]
+    public void ModelLeavesOutTheSameDefaultsAsAttributeModel(Type type)
+    {
+        var message = type.IsEnum ? Enum.GetValues(type).GetValue(0) : Activator.CreateInstance(type);
+
+        Assert.Equal(Encode(RuntimeTypeModel.Default, message), Encode(Model, message));
+    }
+
     static byte[] Encode(TypeModel model, object message)
     {
         var stream = new MemoryStream();

@@ -339,7 +339,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     // it can read packed data from other encoders. Removing either branch breaks
                     // reading data sent in that form.
                     if (source.WireType != WireType.String) {
-                    num = source.FieldNumber;
+                        num = source.FieldNumber;
                         do {
                             list15.Add(source.ReadBoolean());
                         } while (source.TryReadFieldHeader(num));
@@ -360,7 +360,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     List<int> list16 = obj.EnemyArray;
                     if (list16==null) list16 = new List<int>();
                     if (source.WireType != WireType.String) {
-                    num = source.FieldNumber;
+                        num = source.FieldNumber;
                         do {
                             list16.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(num));
@@ -379,7 +379,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     List<int> list17 = obj.EnemyAttrArray;
                     if (list17==null) list17 = new List<int>();
                     if (source.WireType != WireType.String) {
-                    num = source.FieldNumber;
+                        num = source.FieldNumber;
                         do {
                             list17.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(num));

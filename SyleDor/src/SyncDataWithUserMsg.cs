@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using System.ComponentModel;
 using ProtoBuf;
-using ProtoBuf.Meta;
 
 namespace SyleDor
 {

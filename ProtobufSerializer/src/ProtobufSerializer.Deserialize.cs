@@ -222,7 +222,7 @@ case 184: return Read((global::SyleDor.Msg_RC_ShakeHands_Ret)value, source);
 // This is the only key that goes through a helper instead of a direct cast. Its type is the nested
 // RetType, which the helper reads from a default value when none is given. Any other key whose
 // type is a value type would need the same null guard.
-case 185: return _185(value, source);
+case 185: return ReadRetType(value, source);
 case 186: return Read((global::SyleDor.Msg_RC_ShowDlg)value, source);
 case 187: return Read((global::SyleDor.Msg_RC_ShowUi)value, source);
 case 188: return Read((global::SyleDor.Msg_RC_ShowWall)value, source);
@@ -252,7 +252,7 @@ default: return null;
 /// throw NullReferenceException. Without this helper, a read of this key with no supplied value
 /// would fail before any data is read.
 /// </summary>
-internal static object _185(object value, ProtoBuf.ProtoReader source) {
+internal static object ReadRetType(object value, ProtoBuf.ProtoReader source) {
 // When no value is supplied, the read starts from default(RetType), the enum's zero value.
 // Otherwise the supplied value is unboxed and used as the starting point. Either way, what comes
 // back is whatever Read returns, boxed again as object, so a caller that sent null gets a value

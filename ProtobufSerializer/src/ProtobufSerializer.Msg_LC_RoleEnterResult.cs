@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 /// more field headers. A null argument means a new object is made. A non-null argument is filled in
 /// place, so fields missing from the data keep their earlier values.
 /// </summary>
-private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_LC_RoleEnterResult @__instance, global::ProtoBuf.ProtoReader source)
+private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_LC_RoleEnterResult instance, global::ProtoBuf.ProtoReader source)
 {
     int fieldNumber;
     // ReadFieldHeader returns zero or less at the end of the current message or sub-item, and that
@@ -25,52 +25,52 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 // registers it with the reader at that moment so that reference tracking refers to
                 // this exact instance. The same guard is repeated in every case because any field
                 // may be the first one to arrive.
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_Result = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_Result = source.ReadInt32();
                 continue;
             case 2:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_Money = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_Money = source.ReadInt32();
                 continue;
             case 3:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_Gold = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_Gold = source.ReadInt32();
                 continue;
             case 4:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_Stamina = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_Stamina = source.ReadInt32();
                 continue;
             case 5:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_Exp = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_Exp = source.ReadInt32();
                 continue;
             case 6:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_Level = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_Level = source.ReadInt32();
                 continue;
             case 7:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_CitySceneId = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_CitySceneId = source.ReadInt32();
                 continue;
             case 8:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_BuyStaminaCount = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_BuyStaminaCount = source.ReadInt32();
                 continue;
             case 9:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_BuyMoneyCount = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_BuyMoneyCount = source.ReadInt32();
                 continue;
             case 10:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_CurSellItemGoldIncome = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_CurSellItemGoldIncome = source.ReadInt32();
                 continue;
             case 11:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_Vip = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_Vip = source.ReadInt32();
                 continue;
             case 12:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_NewbieGuideScene = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_NewbieGuideScene = source.ReadInt32();
                 continue;
             // The nested record is read inside its own sub-item bounds. StartSubItem limits the
             // reader to the record's length prefix, and EndSubItem checks that the inner Read
@@ -78,8 +78,8 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
             // the outer message's fields.
             case 13:
                 {
-                    if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                    global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg oldsubItem9 = @__instance.m_Gow;
+                    if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg oldsubItem9 = instance.m_Gow;
                     global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg newsubItem9;
                     SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing Gow object is passed in, so a second field 13 merges into the
@@ -87,13 +87,13 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                     // null test that follows always keeps the result.
                     newsubItem9 = Read(oldsubItem9, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
-                    if (newsubItem9 != null) @__instance.m_Gow = newsubItem9;
+                    if (newsubItem9 != null) instance.m_Gow = newsubItem9;
                     continue;
                 }
             case 14:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<int> newNewbieGuides;
-                newNewbieGuides = @__instance.m_NewbieGuides;
+                newNewbieGuides = instance.m_NewbieGuides;
                 if (newNewbieGuides == null) newNewbieGuides = new global::System.Collections.Generic.List<int>();
                 // Repeated integers can arrive in two encodings. With the length-delimited wire
                 // type they are packed: one header followed by a block of varints, read until the
@@ -114,9 +114,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 }
                 continue;
             case 15:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> newBagItems;
-                newBagItems = @__instance.m_BagItems;
+                newBagItems = instance.m_BagItems;
                 if (newBagItems == null) newBagItems = new global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg>();
                 // Repeated message fields are written as one header per element. The do loop reads
                 // the element whose header the outer loop has already consumed, then keeps reading
@@ -135,9 +135,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 16:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> newEquipments;
-                newEquipments = @__instance.m_Equipments;
+                newEquipments = instance.m_Equipments;
                 if (newEquipments == null) newEquipments = new global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> oldsubItem6 = newEquipments;
@@ -149,9 +149,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 17:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo> newSkillInfo;
-                newSkillInfo = @__instance.m_SkillInfo;
+                newSkillInfo = instance.m_SkillInfo;
                 if (newSkillInfo == null) newSkillInfo = new global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo> oldsubItem5 = newSkillInfo;
@@ -163,9 +163,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 18:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync> newMissions;
-                newMissions = @__instance.m_Missions;
+                newMissions = instance.m_Missions;
                 if (newMissions == null) newMissions = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync> oldsubItem4 = newMissions;
@@ -177,9 +177,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 19:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg> newLegacys;
-                newLegacys = @__instance.m_Legacys;
+                newLegacys = instance.m_Legacys;
                 if (newLegacys == null) newLegacys = new global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg> oldsubItem3 = newLegacys;
@@ -191,9 +191,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 20:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg> newSceneData;
-                newSceneData = @__instance.m_SceneData;
+                newSceneData = instance.m_SceneData;
                 if (newSceneData == null) newSceneData = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg> oldsubItem2 = newSceneData;
@@ -205,9 +205,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 21:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg> newSceneCompletedCountData;
-                newSceneCompletedCountData = @__instance.m_SceneCompletedCountData;
+                newSceneCompletedCountData = instance.m_SceneCompletedCountData;
                 if (newSceneCompletedCountData == null) newSceneCompletedCountData = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg> oldsubItem = newSceneCompletedCountData;
@@ -219,9 +219,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 22:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg> newFriends;
-                newFriends = @__instance.m_Friends;
+                newFriends = instance.m_Friends;
                 if (newFriends == null) newFriends = new global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg> oldsubItem0 = newFriends;
@@ -233,9 +233,9 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 23:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo> newHeros;
-                newHeros = @__instance.m_Heros;
+                newHeros = instance.m_Heros;
                 if (newHeros == null) newHeros = new global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo> oldsubItem1 = newHeros;
@@ -247,13 +247,13 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 24:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_CurStage = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_CurStage = source.ReadInt32();
                 continue;
             case 25:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::SyleDor.AchievementInfo> newAchievements;
-                newAchievements = @__instance.m_Achievements;
+                newAchievements = instance.m_Achievements;
                 if (newAchievements == null) newAchievements = new global::System.Collections.Generic.List<global::SyleDor.AchievementInfo>();
                 do {
                         global::System.Collections.Generic.List<global::SyleDor.AchievementInfo> oldsubItem8 = newAchievements;
@@ -265,51 +265,51 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 26:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 // A null string from the reader leaves any earlier nickname in place and does not
                 // clear it.
                 global::System.String newNickName = source.ReadString();
                 if ((object)newNickName != null)
                 {
-                    @__instance.m_NickName = newNickName;
+                    instance.m_NickName = newNickName;
                 }
                 continue;
             case 27:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_HeroId = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_HeroId = source.ReadInt32();
                 continue;
                 case 28:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_FirstChargeState = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_FirstChargeState = source.ReadInt32();
                 continue;
             // Field numbers this code does not know are kept as extension data instead of failing
             // the read. A newer server can therefore add fields, and a Write of the same object
             // through AppendExtensionData sends them back out unchanged.
             default:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                source.AppendExtensionData(@__instance);
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                source.AppendExtensionData(instance);
                 continue;
         }
     }
 	// A message with no fields at all still returns an object, not null. Callers and the sub-item
 	// code above rely on always getting an instance.
-	if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-    return @__instance;
+	if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+    return instance;
 }
 
 /// <summary>
 /// Writes the Gow record as numbered varint fields 1 to 5. These numbers must match the cases in
 /// the Read below, or the values come back under the wrong members.
 /// </summary>
-private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg @__instance, global::ProtoBuf.ProtoWriter dest)
+private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg instance, global::ProtoBuf.ProtoWriter dest)
 {
     // Only the exact type is accepted. A derived object would be written without its extra members
     // and could not be rebuilt as the same type, so the write throws instead.
-    System.Type type = ((object)@__instance).GetType();
+    System.Type type = ((object)instance).GetType();
     if(type != typeof(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg), type);}
 
     {
-        int val = @__instance.GowElo;
+        int val = instance.GowElo;
         // Zero is never written, so zero and absent look the same on the wire. Reading then leaves
         // the member at the value the object started with. For example, GowElo 0 produces no
         // bytes, while GowElo 1500 produces a header for field 1 and a varint of two bytes.
@@ -322,7 +322,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg @__i
         }
     }
     {
-        int val = @__instance.GowMatches;
+        int val = instance.GowMatches;
         if (val != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -330,7 +330,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg @__i
         }
     }
     {
-        int val = @__instance.GowWinMatches;
+        int val = instance.GowWinMatches;
         if (val != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -338,7 +338,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg @__i
         }
     }
     {
-        int val = @__instance.LeftMatchCount;
+        int val = instance.LeftMatchCount;
         if (val != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
@@ -346,7 +346,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg @__i
         }
     }
     {
-        int val = @__instance.GowRank;
+        int val = instance.GowRank;
         if (val != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -355,13 +355,13 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg @__i
     }
     // Extension data is written after the known fields. It replays any fields captured by the
     // default case when the record was read, so unknown data survives a round trip.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(@__instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 /// <summary>
 /// Reads the nested Gow record inside the bounds set by the caller's StartSubItem. Passing an
 /// existing object merges into it; passing null creates a new one on the first field or at the end.
 /// </summary>
-private static global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg Read(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg @__instance, global::ProtoBuf.ProtoReader source)
+private static global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg Read(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg instance, global::ProtoBuf.ProtoReader source)
 {
     int fieldNumber;
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -369,46 +369,46 @@ private static global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg Read(global::Sy
         switch (fieldNumber)
         {
             case 1:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.GowElo = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.GowElo = source.ReadInt32();
                 continue;
             case 2:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.GowMatches = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.GowMatches = source.ReadInt32();
                 continue;
             case 3:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.GowWinMatches = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.GowWinMatches = source.ReadInt32();
                 continue;
             case 4:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.LeftMatchCount = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.LeftMatchCount = source.ReadInt32();
                 continue;
             case 5:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.GowRank = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.GowRank = source.ReadInt32();
                 continue;
             default:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                source.AppendExtensionData(@__instance);
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                source.AppendExtensionData(instance);
                 continue;
         }
     }
-	if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-    return @__instance;
+	if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+    return instance;
 }
 
 /// <summary>
 /// Writes a mission entry: the id as field 1, the completion flag as field 2 and the progress text
 /// as field 3. Each is left out when it holds its default value.
 /// </summary>
-private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync @__instance, global::ProtoBuf.ProtoWriter dest)
+private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync instance, global::ProtoBuf.ProtoWriter dest)
 {
-    System.Type type = ((object)@__instance).GetType();
+    System.Type type = ((object)instance).GetType();
     if(type != typeof(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync), type);}
 
     {
-        int val = @__instance.m_MissionId;
+        int val = instance.m_MissionId;
         if (val != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -416,7 +416,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForS
         }
     }
     {
-        bool val = @__instance.m_IsCompleted;
+        bool val = instance.m_IsCompleted;
         // A false flag is not written. The reader treats a missing field 2 as "leave unchanged",
         // which for a new entry means it stays at the value the object started with.
         if (val != (bool)false)
@@ -426,7 +426,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForS
         }
     }
     {
-        System.String val = @__instance.m_Progress;
+        System.String val = instance.m_Progress;
         // Null and empty progress strings are both skipped. After reading, the two cannot be told
         // apart, because neither produces a field 3.
         if (System.Object.ReferenceEquals(val, null) || val == System.String.Empty) { }
@@ -436,13 +436,13 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForS
             global::ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(@__instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 /// <summary>
 /// Reads a mission entry within the caller's sub-item bounds. Unknown fields are kept as extension
 /// data for a later Write.
 /// </summary>
-private static global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync Read(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync @__instance, global::ProtoBuf.ProtoReader source)
+private static global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync Read(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync instance, global::ProtoBuf.ProtoReader source)
 {
     int fieldNumber;
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -450,43 +450,43 @@ private static global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync Read(gl
         switch (fieldNumber)
         {
             case 1:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_MissionId = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_MissionId = source.ReadInt32();
                 continue;
             case 2:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_IsCompleted = source.ReadBoolean();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_IsCompleted = source.ReadBoolean();
                 continue;
             case 3:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.String newm_Progress = source.ReadString();
                 // A null result from the reader leaves the existing progress text in place.
                 if ((object)newm_Progress != null)
                 {
-                    @__instance.m_Progress = newm_Progress;
+                    instance.m_Progress = newm_Progress;
                 }
                 continue;
             default:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                source.AppendExtensionData(@__instance);
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                source.AppendExtensionData(instance);
                 continue;
         }
     }
-	if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-    return @__instance;
+	if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+    return instance;
 }
 
 /// <summary>
 /// Writes a scene entry as the scene id in field 1 and the grade in field 2. A grade of 0 is
 /// omitted, just like the id, and reads back as the object's starting value.
 /// </summary>
-private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg @__instance, global::ProtoBuf.ProtoWriter dest)
+private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg instance, global::ProtoBuf.ProtoWriter dest)
 {
-    System.Type type = ((object)@__instance).GetType();
+    System.Type type = ((object)instance).GetType();
     if(type != typeof(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg), type);}
 
     {
-        int val = @__instance.m_SceneId;
+        int val = instance.m_SceneId;
         if (val != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -494,20 +494,20 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg @_
         }
     }
     {
-        int val = @__instance.m_Grade;
+        int val = instance.m_Grade;
         if (val != (int)0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(@__instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 /// <summary>
 /// Reads a scene entry. The order of fields 1 and 2 in the data does not matter, and if a field
 /// repeats, the last value wins.
 /// </summary>
-private static global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg Read(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg @__instance, global::ProtoBuf.ProtoReader source)
+private static global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg Read(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg instance, global::ProtoBuf.ProtoReader source)
 {
     int fieldNumber;
     while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -515,23 +515,23 @@ private static global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg Read(global::
         switch (fieldNumber)
         {
             case 1:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_SceneId = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_SceneId = source.ReadInt32();
                 continue;
             case 2:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                @__instance.m_Grade = source.ReadInt32();
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                instance.m_Grade = source.ReadInt32();
                 continue;
             default:
-                if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-                source.AppendExtensionData(@__instance);
+                if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                source.AppendExtensionData(instance);
                 continue;
         }
     }
 	// An empty sub-item, which is what a scene with every value zero is written as, still yields a
 	// new object that the list can hold.
-	if(@__instance == null) { @__instance = new global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(@__instance, source); }
-    return @__instance;
+	if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+    return instance;
 }
 
 }

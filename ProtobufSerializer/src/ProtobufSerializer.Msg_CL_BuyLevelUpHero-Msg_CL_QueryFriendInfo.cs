@@ -10,21 +10,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BuyLevelUpHero(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BuyLevelUpHero(), reader);
                 value.m_HeroId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BuyLevelUpHero(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BuyLevelUpHero(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BuyLevelUpHero(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BuyLevelUpHero(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ChangeHero value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ChangeHero)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ChangeHero), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ChangeHero)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ChangeHero), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_HeroId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -37,21 +37,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ChangeHero(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ChangeHero(), reader);
                 value.m_HeroId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ChangeHero(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ChangeHero(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ChangeHero(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ChangeHero(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ConfirmFriend value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ConfirmFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ConfirmFriend), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ConfirmFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ConfirmFriend), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(value.m_TargetGuid, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -64,21 +64,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ConfirmFriend(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ConfirmFriend(), reader);
                 value.m_TargetGuid = reader.ReadUInt64();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ConfirmFriend(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ConfirmFriend(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ConfirmFriend(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ConfirmFriend(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_DeleteFriend value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_DeleteFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_DeleteFriend), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_DeleteFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_DeleteFriend), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(value.m_TargetGuid, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -91,21 +91,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DeleteFriend(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DeleteFriend(), reader);
                 value.m_TargetGuid = reader.ReadUInt64();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DeleteFriend(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DeleteFriend(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DeleteFriend(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DeleteFriend(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_DiscardItem value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_DiscardItem)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_DiscardItem), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_DiscardItem)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_DiscardItem), value.GetType());
         var list1 = value.m_ItemId;
         if (list1 != null)
         {
@@ -134,7 +134,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DiscardItem(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DiscardItem(), reader);
                 var list1 = value.m_ItemId;
                 if (reader.WireType != ProtoBuf.WireType.String)
                 {
@@ -149,7 +149,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DiscardItem(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DiscardItem(), reader);
                 var list2 = value.m_PropertyId;
                 if (reader.WireType != ProtoBuf.WireType.String)
                 {
@@ -164,17 +164,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DiscardItem(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DiscardItem(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DiscardItem(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_DiscardItem(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ExpeditionAward value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ExpeditionAward)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ExpeditionAward), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ExpeditionAward)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ExpeditionAward), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_TollgateNum, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -187,21 +187,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionAward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionAward(), reader);
                 value.m_TollgateNum = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionAward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionAward(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionAward(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionAward(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ExpeditionReset value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ExpeditionReset)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ExpeditionReset), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ExpeditionReset)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ExpeditionReset), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Hp, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -224,41 +224,41 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
                 value.m_Hp = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
                 value.m_Mp = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
                 value.m_Rage = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
                 value.m_RequestNum = reader.ReadInt32();
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
                 value.m_IsReset = reader.ReadBoolean();
                 continue;
             case 6:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
                 value.m_AllowCostGold = reader.ReadBoolean();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ExpeditionReset(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_FinishExpedition value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_FinishExpedition)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_FinishExpedition), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_FinishExpedition)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_FinishExpedition), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_SceneId, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -279,37 +279,37 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
                 value.m_SceneId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
                 value.m_TollgateNum = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
                 value.m_Hp = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
                 value.m_Mp = reader.ReadInt32();
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
                 value.m_Rage = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishExpedition(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_FinishMission value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_FinishMission)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_FinishMission), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_FinishMission)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_FinishMission), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_MissionId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -322,21 +322,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishMission(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishMission(), reader);
                 value.m_MissionId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishMission(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishMission(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishMission(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_FinishMission(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_GetFightingScoreList value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_GetFightingScoreList)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_GetFightingScoreList), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_GetFightingScoreList)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_GetFightingScoreList), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Start, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -351,25 +351,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetFightingScoreList(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetFightingScoreList(), reader);
                 value.m_Start = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetFightingScoreList(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetFightingScoreList(), reader);
                 value.m_Count = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetFightingScoreList(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetFightingScoreList(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetFightingScoreList(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetFightingScoreList(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_GetGowStarList value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_GetGowStarList)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_GetGowStarList), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_GetGowStarList)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_GetGowStarList), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Start, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -384,25 +384,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetGowStarList(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetGowStarList(), reader);
                 value.m_Start = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetGowStarList(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetGowStarList(), reader);
                 value.m_Count = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetGowStarList(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetGowStarList(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetGowStarList(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_GetGowStarList(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ItemBuy value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ItemBuy)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ItemBuy), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ItemBuy)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ItemBuy), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_ItemId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -415,21 +415,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuy(), reader);
                 value.m_ItemId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuy(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuy(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuy(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ItemBuyResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ItemBuyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ItemBuyResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ItemBuyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ItemBuyResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_ItemId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -442,21 +442,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuyResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuyResult(), reader);
                 value.m_ItemId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuyResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuyResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuyResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ItemBuyResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_LiftSkill value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_LiftSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_LiftSkill), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_LiftSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_LiftSkill), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_SkillId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -469,21 +469,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_LiftSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_LiftSkill(), reader);
                 value.m_SkillId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_LiftSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_LiftSkill(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_LiftSkill(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_LiftSkill(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_MountEquipment value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_MountEquipment)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_MountEquipment), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_MountEquipment)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_MountEquipment), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_ItemID, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -500,29 +500,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
                 value.m_ItemID = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
                 value.m_PropertyID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
                 value.m_EquipPos = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountEquipment(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_MountSkill value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_MountSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_MountSkill), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_MountSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_MountSkill), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_PresetIndex, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -539,29 +539,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
                 value.m_PresetIndex = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
                 value.m_SkillID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
                 value.m_SlotPos = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_MountSkill(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_PaySuccess_QQ value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_PaySuccess_QQ)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_PaySuccess_QQ), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_PaySuccess_QQ)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_PaySuccess_QQ), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -572,17 +572,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PaySuccess_QQ(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PaySuccess_QQ(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PaySuccess_QQ(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PaySuccess_QQ(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_PublishNotice value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_PublishNotice)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_PublishNotice), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_PublishNotice)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_PublishNotice), value.GetType());
         if (value.m_Content != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
@@ -600,25 +600,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PublishNotice(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PublishNotice(), reader);
                 value.m_Content = reader.ReadString();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PublishNotice(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PublishNotice(), reader);
                 value.m_RollNum = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PublishNotice(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PublishNotice(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PublishNotice(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_PublishNotice(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_QueryFriendInfo value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_QueryFriendInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_QueryFriendInfo), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_QueryFriendInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_QueryFriendInfo), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_QueryType, writer);
         if (value.m_TargetGuid != 0UL)
@@ -661,39 +661,39 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
                 value.m_QueryType = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
                 value.m_TargetGuid = reader.ReadUInt64();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
                 value.m_TargetName = reader.ReadString();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
                 value.m_TargetLevel = reader.ReadInt32();
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
                 value.m_TargetScore = reader.ReadInt32();
                 continue;
             case 6:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
                 value.m_TargetFortune = reader.ReadInt32();
                 continue;
             case 7:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
                 value.m_TargetGender = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_QueryFriendInfo(), reader);
         return value;
     }
 }

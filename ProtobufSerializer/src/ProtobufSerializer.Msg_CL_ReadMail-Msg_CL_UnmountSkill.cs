@@ -5,7 +5,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 {
     private static void Write(SyleDor.Msg_CL_ReadMail value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ReadMail)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReadMail), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ReadMail)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReadMail), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(value.m_MailGuid, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -18,21 +18,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReadMail(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReadMail(), reader);
                 value.m_MailGuid = reader.ReadUInt64();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReadMail(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReadMail(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReadMail(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReadMail(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ReceiveAchievementListResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ReceiveAchievementListResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveAchievementListResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ReceiveAchievementListResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveAchievementListResult), value.GetType());
         var list1 = value.m_Achievements;
         if (list1 != null)
         {
@@ -55,7 +55,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementListResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementListResult(), reader);
                 var list1 = value.m_Achievements;
                 do
                 {
@@ -65,17 +65,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 } while (reader.TryReadFieldHeader(1));
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementListResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementListResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementListResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementListResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ReceiveAchievementReward value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ReceiveAchievementReward)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveAchievementReward), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ReceiveAchievementReward)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveAchievementReward), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_AchievementId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -88,21 +88,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementReward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementReward(), reader);
                 value.m_AchievementId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementReward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementReward(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementReward(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementReward(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ReceiveAchievementRewardResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ReceiveAchievementRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveAchievementRewardResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ReceiveAchievementRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveAchievementRewardResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_AchievementId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -115,21 +115,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementRewardResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementRewardResult(), reader);
                 value.m_AchievementId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementRewardResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementRewardResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementRewardResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveAchievementRewardResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ReceiveMail value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ReceiveMail)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveMail), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ReceiveMail)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveMail), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(value.m_MailGuid, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -142,21 +142,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveMail(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveMail(), reader);
                 value.m_MailGuid = reader.ReadUInt64();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveMail(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveMail(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveMail(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveMail(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ReceiveSevenDayReward value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ReceiveSevenDayReward)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveSevenDayReward), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ReceiveSevenDayReward)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveSevenDayReward), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_day, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -169,21 +169,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayReward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayReward(), reader);
                 value.m_day = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayReward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayReward(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayReward(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayReward(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_ReceiveSevenDayRewardResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_ReceiveSevenDayRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveSevenDayRewardResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_ReceiveSevenDayRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_ReceiveSevenDayRewardResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_day, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -196,21 +196,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayRewardResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayRewardResult(), reader);
                 value.m_day = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayRewardResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayRewardResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayRewardResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_ReceiveSevenDayRewardResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_RequestActivityReward value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_RequestActivityReward)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RequestActivityReward), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_RequestActivityReward)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RequestActivityReward), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_ActivityId, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -225,25 +225,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestActivityReward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestActivityReward(), reader);
                 value.m_ActivityId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestActivityReward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestActivityReward(), reader);
                 value.m_RewardIndex = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestActivityReward(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestActivityReward(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestActivityReward(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestActivityReward(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_RequestBuyActivity value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_RequestBuyActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RequestBuyActivity), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_RequestBuyActivity)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RequestBuyActivity), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_ActivityId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -256,21 +256,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestBuyActivity(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestBuyActivity(), reader);
                 value.m_ActivityId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestBuyActivity(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestBuyActivity(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestBuyActivity(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestBuyActivity(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_RequestExpedition value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_RequestExpedition)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RequestExpedition), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_RequestExpedition)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RequestExpedition), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_SceneId, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -285,25 +285,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestExpedition(), reader);
                 value.m_SceneId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestExpedition(), reader);
                 value.m_TollgateNum = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestExpedition(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestExpedition(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestExpedition(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestExpedition(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_RequestMulPveState value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_RequestMulPveState)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RequestMulPveState), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_RequestMulPveState)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RequestMulPveState), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_SceneType, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -316,21 +316,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestMulPveState(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestMulPveState(), reader);
                 value.m_SceneType = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestMulPveState(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestMulPveState(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestMulPveState(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RequestMulPveState(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_RoleEnter value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_RoleEnter)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RoleEnter), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_RoleEnter)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_RoleEnter), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -341,17 +341,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RoleEnter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RoleEnter(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RoleEnter(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_RoleEnter(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_SetPlatformInfo value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_SetPlatformInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_SetPlatformInfo), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_SetPlatformInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_SetPlatformInfo), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -362,17 +362,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SetPlatformInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SetPlatformInfo(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SetPlatformInfo(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SetPlatformInfo(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_SevenDayLoginResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_SevenDayLoginResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_SevenDayLoginResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_SevenDayLoginResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_SevenDayLoginResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_SevenDayLoginCount, writer);
         var list2 = value.m_SevenDayRewardStates;
@@ -394,11 +394,11 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SevenDayLoginResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SevenDayLoginResult(), reader);
                 value.m_SevenDayLoginCount = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SevenDayLoginResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SevenDayLoginResult(), reader);
                 var list2 = value.m_SevenDayRewardStates;
                 if (reader.WireType != ProtoBuf.WireType.String)
                 {
@@ -413,17 +413,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SevenDayLoginResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SevenDayLoginResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SevenDayLoginResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SevenDayLoginResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_StageClear value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_StageClear)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_StageClear), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_StageClear)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_StageClear), value.GetType());
         if (value.m_SceneId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -469,45 +469,45 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
                 value.m_SceneId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
                 value.m_HitCount = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
                 value.m_MaxMultHitCount = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
                 value.m_Hp = reader.ReadInt32();
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
                 value.m_Mp = reader.ReadInt32();
                 continue;
             case 6:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
                 value.m_Gold = reader.ReadInt32();
                 continue;
             case 7:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
                 value.m_MonsterKill = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_StageClear(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_SwapSkill value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_SwapSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_SwapSkill), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_SwapSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_SwapSkill), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_PresetIndex, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -528,37 +528,37 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
                 value.m_PresetIndex = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
                 value.m_SkillID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
                 value.m_SourcePos = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
                 value.m_TargetPos = reader.ReadInt32();
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
                 value.m_HeroId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_SwapSkill(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_UnlockLegacy value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_UnlockLegacy)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UnlockLegacy), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_UnlockLegacy)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UnlockLegacy), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Index, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -573,25 +573,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockLegacy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockLegacy(), reader);
                 value.m_Index = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockLegacy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockLegacy(), reader);
                 value.m_ItemID = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockLegacy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockLegacy(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockLegacy(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockLegacy(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_UnlockSkill value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_UnlockSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UnlockSkill), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_UnlockSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UnlockSkill), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_PresetIndex, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -608,29 +608,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
                 value.m_PresetIndex = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
                 value.m_SkillID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
                 value.m_UserLevel = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnlockSkill(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_UnmountEquipment value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_UnmountEquipment)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UnmountEquipment), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_UnmountEquipment)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UnmountEquipment), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_EquipPos, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -643,21 +643,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountEquipment(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountEquipment(), reader);
                 value.m_EquipPos = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountEquipment(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountEquipment(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountEquipment(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountEquipment(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_UnmountSkill value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_UnmountSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UnmountSkill), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_UnmountSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UnmountSkill), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_PresetIndex, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -672,19 +672,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountSkill(), reader);
                 value.m_PresetIndex = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountSkill(), reader);
                 value.m_SlotPos = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountSkill(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountSkill(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UnmountSkill(), reader);
         return value;
     }
 }

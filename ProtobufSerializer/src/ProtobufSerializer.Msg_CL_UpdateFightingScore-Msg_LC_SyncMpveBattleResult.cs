@@ -5,7 +5,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 {
     private static void Write(SyleDor.Msg_CL_UpdateFightingScore value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_UpdateFightingScore)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UpdateFightingScore), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_UpdateFightingScore)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UpdateFightingScore), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -16,17 +16,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpdateFightingScore(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpdateFightingScore(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpdateFightingScore(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpdateFightingScore(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_UpgradeItem value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_UpgradeItem)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UpgradeItem), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_UpgradeItem)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UpgradeItem), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Position, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -43,29 +43,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
                 value.m_Position = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
                 value.m_ItemId = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
                 value.m_AllowCostGold = reader.ReadBoolean();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeItem(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_UpgradeLegacy value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_UpgradeLegacy)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UpgradeLegacy), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_UpgradeLegacy)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UpgradeLegacy), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Index, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -82,29 +82,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
                 value.m_Index = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
                 value.m_ItemID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
                 value.m_AllowCostGold = reader.ReadBoolean();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeLegacy(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_UpgradeSkill value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_UpgradeSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UpgradeSkill), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_UpgradeSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_UpgradeSkill), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_PresetIndex, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -121,29 +121,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
                 value.m_PresetIndex = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
                 value.m_SkillID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
                 value.m_AllowCostGold = reader.ReadBoolean();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_UpgradeSkill(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CR_ChangeHero value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CR_ChangeHero)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CR_ChangeHero), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CR_ChangeHero)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CR_ChangeHero), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -154,17 +154,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_ChangeHero(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_ChangeHero(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_ChangeHero(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_ChangeHero(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CR_DeleteDeadNpc value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CR_DeleteDeadNpc)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CR_DeleteDeadNpc), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CR_DeleteDeadNpc)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CR_DeleteDeadNpc), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.npc_id, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -177,21 +177,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DeleteDeadNpc(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DeleteDeadNpc(), reader);
                 value.npc_id = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DeleteDeadNpc(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DeleteDeadNpc(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DeleteDeadNpc(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DeleteDeadNpc(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CR_DlgClosed value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CR_DlgClosed)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CR_DlgClosed), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CR_DlgClosed)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CR_DlgClosed), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -202,17 +202,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DlgClosed(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DlgClosed(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DlgClosed(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CR_DlgClosed(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CR_GiveUpBattle value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CR_GiveUpBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CR_GiveUpBattle), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CR_GiveUpBattle)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CR_GiveUpBattle), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -223,29 +223,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
                 value.m_MissionId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
                 value.m_IsCompleted = reader.ReadBoolean();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
                 value.m_Progress = reader.ReadString();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_FirstChargeStateChange value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_FirstChargeStateChange)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_FirstChargeStateChange), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_FirstChargeStateChange)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_FirstChargeStateChange), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -256,17 +256,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FirstChargeStateChange(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FirstChargeStateChange(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FirstChargeStateChange(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_FirstChargeStateChange(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_LiftSkillResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_LiftSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_LiftSkillResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_LiftSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_LiftSkillResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_SkillID, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -281,25 +281,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_LiftSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_LiftSkillResult(), reader);
                 value.m_SkillID = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_LiftSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_LiftSkillResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_LiftSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_LiftSkillResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_LiftSkillResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_LiftSkillResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_MidasTouchResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_MidasTouchResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_MidasTouchResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_MidasTouchResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_MidasTouchResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Count, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -318,33 +318,33 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
                 value.m_Count = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
                 value.m_CostGlod = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
                 value.m_GainMoney = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MidasTouchResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_MissionCompleted value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_MissionCompleted)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_MissionCompleted), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_MissionCompleted)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_MissionCompleted), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_MissionId, writer);
         if (value.m_Progress != null)
@@ -362,25 +362,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MissionCompleted(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MissionCompleted(), reader);
                 value.m_MissionId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MissionCompleted(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MissionCompleted(), reader);
                 value.m_Progress = reader.ReadString();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MissionCompleted(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MissionCompleted(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MissionCompleted(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MissionCompleted(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_MountEquipmentResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_MountEquipmentResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_MountEquipmentResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_MountEquipmentResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_MountEquipmentResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_ItemID, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -399,33 +399,33 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
                 value.m_ItemID = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
                 value.m_PropertyID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
                 value.m_EquipPos = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountEquipmentResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_MountSkillResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_MountSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_MountSkillResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_MountSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_MountSkillResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_PresetIndex, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -444,33 +444,33 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
                 value.m_PresetIndex = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
                 value.m_SkillID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
                 value.m_SlotPos = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_MountSkillResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_QueryFriendInfoResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_QueryFriendInfoResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_QueryFriendInfoResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_QueryFriendInfoResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_QueryFriendInfoResult), value.GetType());
         var list1 = value.m_Friends;
         if (list1 != null)
         {
@@ -493,7 +493,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_QueryFriendInfoResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_QueryFriendInfoResult(), reader);
                 var list1 = value.m_Friends;
                 do
                 {
@@ -503,17 +503,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 } while (reader.TryReadFieldHeader(1));
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_QueryFriendInfoResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_QueryFriendInfoResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_QueryFriendInfoResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_QueryFriendInfoResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_ReceiveFirstChargeRewardResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_ReceiveFirstChargeRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_ReceiveFirstChargeRewardResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_ReceiveFirstChargeRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_ReceiveFirstChargeRewardResult), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -524,17 +524,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_ReceiveFirstChargeRewardResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_ReceiveFirstChargeRewardResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_ReceiveFirstChargeRewardResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_ReceiveFirstChargeRewardResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_RequestActivityListResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_RequestActivityListResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityListResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_RequestActivityListResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityListResult), value.GetType());
         var list1 = value.m_Activitys;
         if (list1 != null)
         {
@@ -557,7 +557,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityListResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityListResult(), reader);
                 var list1 = value.m_Activitys;
                 do
                 {
@@ -567,17 +567,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 } while (reader.TryReadFieldHeader(1));
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityListResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityListResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityListResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityListResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_RequestActivityRewardResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_RequestActivityRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityRewardResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_RequestActivityRewardResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityRewardResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_ActivityId, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -592,19 +592,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityRewardResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityRewardResult(), reader);
                 value.m_ActivityId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityRewardResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityRewardResult(), reader);
                 value.m_RewardIndex = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityRewardResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityRewardResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityRewardResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_RequestActivityRewardResult(), reader);
         return value;
     }
 
@@ -615,41 +615,41 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
                 value.m_Guid = reader.ReadUInt64();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
                 value.m_GowElo = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
                 value.m_Nick = reader.ReadString();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
                 value.m_HeroId = reader.ReadInt32();
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
                 value.m_Level = reader.ReadInt32();
                 continue;
             case 6:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
                 value.m_FightingScore = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_SyncMpveBattleResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_SyncMpveBattleResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncMpveBattleResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_SyncMpveBattleResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncMpveBattleResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Result, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -662,15 +662,15 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncMpveBattleResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncMpveBattleResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncMpveBattleResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncMpveBattleResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncMpveBattleResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncMpveBattleResult(), reader);
         return value;
     }
 }

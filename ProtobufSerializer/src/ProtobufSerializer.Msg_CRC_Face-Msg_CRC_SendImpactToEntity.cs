@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // The message is created lazily on the first field seen, so a caller-supplied
                 // instance is filled in place, and a fresh one is built only when null was passed.
                 // NoteObject registers it with the reader before any nested data is read.
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_Face _ = new SyleDor.Msg_CRC_Face();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -25,7 +25,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 2: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_Face _ = new SyleDor.Msg_CRC_Face();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -36,7 +36,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             default: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_Face _ = new SyleDor.Msg_CRC_Face();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -44,14 +44,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // Any field number other than 1 or 2 is kept as raw extension data rather than
                 // dropped, so data from a newer sender round-trips when this message is written
                 // again.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+                reader.AppendExtensionData(message);
                 break;
             }
             }
         }
         // With an empty payload the loop never runs, so this still returns an instance with
         // default values rather than null.
-        if((object)message == null) {
+        if(message == null) {
             SyleDor.Msg_CRC_Face _ = new SyleDor.Msg_CRC_Face();
             ProtoBuf.ProtoReader.NoteObject(_,reader);
             message = _;
@@ -66,8 +66,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(SyleDor.Msg_CRC_GfxControlMoveStart message,ProtoBuf.ProtoWriter writer) {
         // An exact-type check: a derived instance would otherwise be written using only this
         // type's fields, silently dropping the subtype's data, so any subtype throws here instead.
-        if((object)((object)message).GetType() != (object)typeof(SyleDor.Msg_CRC_GfxControlMoveStart)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_GfxControlMoveStart),((object)message).GetType());
+        if(message.GetType() != typeof(SyleDor.Msg_CRC_GfxControlMoveStart)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_GfxControlMoveStart),message.GetType());
         }
         {
             long val = message.send_time;
@@ -95,7 +95,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             SyleDor.Position val = message.cur_pos;
             // A null cur_pos omits field 5 entirely, so a reader keeps whatever position it
             // already had, or null.
-            if((object)val != null) {
+            if(val != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.String,writer);
                 // The sub-item token wraps the nested Position with its length prefix. EndSubItem
                 // must be called with this same token after the nested write.
@@ -106,7 +106,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Extension data captured on read is appended after the known fields, so unknown fields
         // survive a read followed by a write.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message),writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message,writer);
     }
 	
     /// <summary>
@@ -119,7 +119,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch(num) {
             case 1: {
                 long _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStart __ = new SyleDor.Msg_CRC_GfxControlMoveStart();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -130,7 +130,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 2: {
                 int _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStart __ = new SyleDor.Msg_CRC_GfxControlMoveStart();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -141,7 +141,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 3: {
                 bool _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStart __ = new SyleDor.Msg_CRC_GfxControlMoveStart();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 4: {
                 int _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStart __ = new SyleDor.Msg_CRC_GfxControlMoveStart();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -162,7 +162,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 5: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStart __ = new SyleDor.Msg_CRC_GfxControlMoveStart();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -177,24 +177,24 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // Read can return null only when handed null, and it builds a new Position when
                 // none exists, so this guard keeps an already-set cur_pos from being overwritten
                 // with null.
-                if((object)(_) != null) {
+                if(_ != null) {
                     message.cur_pos = _;
                 }
                 break;
             }
             default: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStart _ = new SyleDor.Msg_CRC_GfxControlMoveStart();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+                reader.AppendExtensionData(message);
                 break;
             }
             }
         }
         // An empty body still yields a registered, default-valued message.
-        if((object)message == null) {
+        if(message == null) {
             SyleDor.Msg_CRC_GfxControlMoveStart _ = new SyleDor.Msg_CRC_GfxControlMoveStart();
             ProtoBuf.ProtoReader.NoteObject(_,reader);
             message = _;
@@ -207,8 +207,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// the optional Position moves to field 6 as target_pos.
     /// </summary>
     private static void Write(SyleDor.Msg_CRC_GfxControlMoveStop message,ProtoBuf.ProtoWriter writer) {
-        if((object)((object)message).GetType() != (object)typeof(SyleDor.Msg_CRC_GfxControlMoveStop)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_GfxControlMoveStop),((object)message).GetType());
+        if(message.GetType() != typeof(SyleDor.Msg_CRC_GfxControlMoveStop)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_GfxControlMoveStop),message.GetType());
         }
         {
             long val = message.send_time;
@@ -239,14 +239,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             SyleDor.Position val = message.target_pos;
             // Field 6 is omitted when target_pos is null.
-            if((object)val != null) {
+            if(val != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.String,writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val,writer);
                 Write(val,writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token,writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message),writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message,writer);
     }
 	
     /// <summary>
@@ -259,7 +259,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch(num) {
             case 1: {
                 long _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStop __ = new SyleDor.Msg_CRC_GfxControlMoveStop();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 2: {
                 int _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStop __ = new SyleDor.Msg_CRC_GfxControlMoveStop();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -281,7 +281,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 3: {
                 bool _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStop __ = new SyleDor.Msg_CRC_GfxControlMoveStop();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -292,7 +292,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 4: {
                 int _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStop __ = new SyleDor.Msg_CRC_GfxControlMoveStop();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -303,7 +303,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 5: {
                 float _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStop __ = new SyleDor.Msg_CRC_GfxControlMoveStop();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -313,7 +313,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 6: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStop __ = new SyleDor.Msg_CRC_GfxControlMoveStop();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -323,23 +323,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // the existing target_pos instead of replacing it.
                 SyleDor.Position _ = message.target_pos; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 _ = Read(_,reader);ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)(_) != null) {
+                if(_ != null) {
                     message.target_pos = _;
                 }
                 break;
             }
             default: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_GfxControlMoveStop _ = new SyleDor.Msg_CRC_GfxControlMoveStop();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+                reader.AppendExtensionData(message);
                 break;
             }
             }
         }
-        if((object)message == null) {
+        if(message == null) {
             SyleDor.Msg_CRC_GfxControlMoveStop _ = new SyleDor.Msg_CRC_GfxControlMoveStop();
             ProtoBuf.ProtoReader.NoteObject(_,reader);
             message = _;
@@ -353,8 +353,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// place.
     /// </summary>
     private static void Write(SyleDor.Msg_CRC_InteractObject message,ProtoBuf.ProtoWriter writer) {
-        if((object)((object)message).GetType() != (object)typeof(SyleDor.Msg_CRC_InteractObject)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_InteractObject),((object)message).GetType());
+        if(message.GetType() != typeof(SyleDor.Msg_CRC_InteractObject)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_InteractObject),message.GetType());
         }
         {
             int val = message.initiator_id;
@@ -370,7 +370,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteInt32(val,writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message),writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message,writer);
     }
 	
     /// <summary>
@@ -382,7 +382,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         while((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
             case 1: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_InteractObject _ = new SyleDor.Msg_CRC_InteractObject();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -392,7 +392,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 2: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_InteractObject _ = new SyleDor.Msg_CRC_InteractObject();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -402,17 +402,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             default: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_InteractObject _ = new SyleDor.Msg_CRC_InteractObject();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+                reader.AppendExtensionData(message);
                 break;
             }
             }
         }
-        if((object)message == null) {
+        if(message == null) {
             SyleDor.Msg_CRC_InteractObject _ = new SyleDor.Msg_CRC_InteractObject();
             ProtoBuf.ProtoReader.NoteObject(_,reader);
             message = _;
@@ -425,8 +425,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// are always written, with the coordinates as Fixed32 floats.
     /// </summary>
     private static void Write(SyleDor.Msg_CRC_MoveMeetObstacle message,ProtoBuf.ProtoWriter writer) {
-        if((object)((object)message).GetType() != (object)typeof(SyleDor.Msg_CRC_MoveMeetObstacle)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_MoveMeetObstacle),((object)message).GetType());
+        if(message.GetType() != typeof(SyleDor.Msg_CRC_MoveMeetObstacle)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_MoveMeetObstacle),message.GetType());
         }
         {
             long val = message.send_time;
@@ -454,7 +454,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Fixed32,writer);
             ProtoBuf.ProtoWriter.WriteSingle(val,writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message),writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message,writer);
     }
 	
     /// <summary>
@@ -466,7 +466,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             switch(num) {
             case 1: {
                 long _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveMeetObstacle __ = new SyleDor.Msg_CRC_MoveMeetObstacle();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -477,7 +477,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 2: {
                 int _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveMeetObstacle __ = new SyleDor.Msg_CRC_MoveMeetObstacle();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -488,7 +488,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 3: {
                 float _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveMeetObstacle __ = new SyleDor.Msg_CRC_MoveMeetObstacle();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -499,7 +499,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
             case 4: {
                 float _;
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveMeetObstacle __ = new SyleDor.Msg_CRC_MoveMeetObstacle();
                     ProtoBuf.ProtoReader.NoteObject(__,reader);
                     message = __;
@@ -509,17 +509,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             default: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveMeetObstacle _ = new SyleDor.Msg_CRC_MoveMeetObstacle();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+                reader.AppendExtensionData(message);
                 break;
             }
             }
         }
-        if((object)message == null) {
+        if(message == null) {
             SyleDor.Msg_CRC_MoveMeetObstacle _ = new SyleDor.Msg_CRC_MoveMeetObstacle();
             ProtoBuf.ProtoReader.NoteObject(_,reader);
             message = _;
@@ -532,8 +532,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// and is_skill_moving. The bool is always written as a varint, whether 0 or 1.
     /// </summary>
     private static void Write(SyleDor.Msg_CRC_MoveStart message,ProtoBuf.ProtoWriter writer) {
-        if((object)((object)message).GetType() != (object)typeof(SyleDor.Msg_CRC_MoveStart)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_MoveStart),((object)message).GetType());
+        if(message.GetType() != typeof(SyleDor.Msg_CRC_MoveStart)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_MoveStart),message.GetType());
         }
         {
             long val = message.send_time;
@@ -551,7 +551,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
             SyleDor.Position val = message.position;
             // A null position leaves field 3 out of the output.
-            if((object)val != null) {
+            if(val != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val,writer);
                 Write(val,writer);
@@ -568,7 +568,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteBoolean(val,writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message),writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message,writer);
     }
 	
     /// <summary>
@@ -579,7 +579,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         while((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
             case 1: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStart _ = new SyleDor.Msg_CRC_MoveStart();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -589,7 +589,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 2: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStart _ = new SyleDor.Msg_CRC_MoveStart();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -599,7 +599,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 3: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStart _ = new SyleDor.Msg_CRC_MoveStart();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -610,13 +610,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // the nested bytes as top-level fields.
                 SyleDor.Position pos = message.position; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 pos = Read(pos,reader);ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)(pos) != null) {
+                if(pos != null) {
                     message.position = pos;
                 }
                 break;
             }
             case 4: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStart _ = new SyleDor.Msg_CRC_MoveStart();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -626,7 +626,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 5: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStart _ = new SyleDor.Msg_CRC_MoveStart();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -636,17 +636,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             default: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStart _ = new SyleDor.Msg_CRC_MoveStart();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+                reader.AppendExtensionData(message);
                 break;
             }
             }
         }
-        if((object)message == null) {
+        if(message == null) {
             SyleDor.Msg_CRC_MoveStart _ = new SyleDor.Msg_CRC_MoveStart();
             ProtoBuf.ProtoReader.NoteObject(_,reader);
             message = _;
@@ -658,8 +658,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// Like the move start message, but without dir or is_skill_moving.
     /// </summary>
     private static void Write(SyleDor.Msg_CRC_MoveStop message,ProtoBuf.ProtoWriter writer) {
-        if((object)((object)message).GetType() != (object)typeof(SyleDor.Msg_CRC_MoveStop)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_MoveStop),((object)message).GetType());
+        if(message.GetType() != typeof(SyleDor.Msg_CRC_MoveStop)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_MoveStop),message.GetType());
         }
         {
             long val = message.send_time;
@@ -676,14 +676,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             SyleDor.Position val = message.position;
-            if((object)val != null) {
+            if(val != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val,writer);
                 Write(val,writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token,writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message),writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message,writer);
     }
 	
     /// <summary>
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         while((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
             case 1: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStop _ = new SyleDor.Msg_CRC_MoveStop();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -704,7 +704,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 2: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStop _ = new SyleDor.Msg_CRC_MoveStop();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -714,7 +714,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 3: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStop _ = new SyleDor.Msg_CRC_MoveStop();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -724,23 +724,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // fields present on the wire overwrite it.
                 SyleDor.Position pos = message.position; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 pos = Read(pos,reader);ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)(pos) != null) {
+                if(pos != null) {
                     message.position = pos;
                 }
                 break;
             }
             default: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_MoveStop _ = new SyleDor.Msg_CRC_MoveStop();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+                reader.AppendExtensionData(message);
                 break;
             }
             }
         }
-        if((object)message == null) {
+        if(message == null) {
             SyleDor.Msg_CRC_MoveStop _ = new SyleDor.Msg_CRC_MoveStop();
             ProtoBuf.ProtoReader.NoteObject(_,reader);
             message = _;
@@ -752,8 +752,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// Both IDs are always written, including zero.
     /// </summary>
     private static void Write(SyleDor.Msg_CRC_NpcStopSkill message,ProtoBuf.ProtoWriter writer) {
-        if((object)((object)message).GetType() != (object)typeof(SyleDor.Msg_CRC_NpcStopSkill)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_NpcStopSkill),((object)message).GetType());
+        if(message.GetType() != typeof(SyleDor.Msg_CRC_NpcStopSkill)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_NpcStopSkill),message.GetType());
         }
         {
             int val = message.npc_id;
@@ -765,7 +765,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteInt32(val,writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message),writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message,writer);
     }
 	
     /// <summary>
@@ -776,7 +776,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         while((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
             case 1: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_NpcStopSkill _ = new SyleDor.Msg_CRC_NpcStopSkill();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -786,7 +786,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 2: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_NpcStopSkill _ = new SyleDor.Msg_CRC_NpcStopSkill();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
@@ -796,17 +796,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             default: {
-                if((object)message == null) {
+                if(message == null) {
                     SyleDor.Msg_CRC_NpcStopSkill _ = new SyleDor.Msg_CRC_NpcStopSkill();
                     ProtoBuf.ProtoReader.NoteObject(_,reader);
                     message = _;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+                reader.AppendExtensionData(message);
                 break;
             }
             }
         }
-        if((object)message == null) {
+        if(message == null) {
             SyleDor.Msg_CRC_NpcStopSkill _ = new SyleDor.Msg_CRC_NpcStopSkill();
             ProtoBuf.ProtoReader.NoteObject(_,reader);
             message = _;
@@ -819,8 +819,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// and field 7 is a Fixed32 float, always written.
     /// </summary>
     private static void Write(SyleDor.Msg_CRC_SendImpactToEntity message,ProtoBuf.ProtoWriter writer) {
-        if((object)((object)message).GetType() != (object)typeof(SyleDor.Msg_CRC_SendImpactToEntity)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_SendImpactToEntity),((object)message).GetType());
+        if(message.GetType() != typeof(SyleDor.Msg_CRC_SendImpactToEntity)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CRC_SendImpactToEntity),message.GetType());
         }
         {
             int val = message.sender_id;
@@ -853,7 +853,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             SyleDor.Position3D val = message.sender_pos;
             // Field 6 is skipped when sender_pos is null, while sender_dir after it is still
             // written.
-            if((object)val != null) {
+            if(val != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.String,writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val,writer);
                 Write(val,writer);
@@ -866,7 +866,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteSingle(val,writer);
         }
         // Extension data is appended last, after field 7.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message),writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message,writer);
     }
 	
 }

@@ -24,7 +24,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     {
         // Only the exact type is accepted. A subclass would have fields this writer cannot encode,
         // so it is rejected instead of being silently truncated.
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_HitCountChanged)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_HitCountChanged), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CR_HitCountChanged)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_HitCountChanged), obj.GetType());}
         // Unlike Msg_CRC_Create, zero values are still sent here. For example, hit_count 5 encodes
         // as header byte 0x10 followed by 0x05, and a 0 costs the same two bytes.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -70,7 +70,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::SyleDor.Msg_CR_Observer obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_Observer)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_Observer), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CR_Observer)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_Observer), obj.GetType());}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::SyleDor.Msg_CR_Observer Read(global::SyleDor.Msg_CR_Observer obj, ProtoBuf.ProtoReader reader)
@@ -86,7 +86,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::SyleDor.Msg_CR_Quit obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_Quit)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_Quit), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CR_Quit)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_Quit), obj.GetType());}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::SyleDor.Msg_CR_Quit Read(global::SyleDor.Msg_CR_Quit obj, ProtoBuf.ProtoReader reader)
@@ -102,7 +102,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::SyleDor.Msg_CR_ShakeHands obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_ShakeHands)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_ShakeHands), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CR_ShakeHands)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_ShakeHands), obj.GetType());}
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // auth_key is written as an unsigned varint and always sent, even when it is 0.
         ProtoBuf.ProtoWriter.WriteUInt32((uint)obj.auth_key, writer);
@@ -131,7 +131,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::SyleDor.Msg_CR_SwitchDebug obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_SwitchDebug)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_SwitchDebug), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CR_SwitchDebug)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_SwitchDebug), obj.GetType());}
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The flag is always written; false goes out as a 0 varint.
         ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.is_debug, writer);
@@ -160,7 +160,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::SyleDor.Msg_CR_UserMoveToAttack obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_UserMoveToAttack)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_UserMoveToAttack), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CR_UserMoveToAttack)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_UserMoveToAttack), obj.GetType());}
         // target_id is a signed varint: small non-negative ids take 1 to 2 bytes, but any negative
         // value takes 10 bytes.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -222,7 +222,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::SyleDor.Msg_CR_UserMoveToPos obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CR_UserMoveToPos)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_UserMoveToPos), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CR_UserMoveToPos)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_UserMoveToPos), obj.GetType());}
         // All four coordinates are always written: 4 × (1 + 4) = 20 bytes, plus any extension
         // data.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
@@ -283,7 +283,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::SyleDor.Msg_CRC_Create obj, ProtoBuf.ProtoWriter writer)
     {
         #pragma warning disable CS0612
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CRC_Create)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Create), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CRC_Create)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Create), obj.GetType());}
         {
 			int val = (int)obj.role_id;
             // Fields equal to their default are left out. The reader leaves absent fields
@@ -553,7 +553,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(global::SyleDor.Msg_CRC_Exit obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CRC_Exit)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Exit), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CRC_Exit)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Exit), obj.GetType());}
         {
 			int val = (int)obj.role_id;
             // A role_id of 0 is not written, so an Exit with role_id 0 and no extension data
@@ -590,7 +590,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::SyleDor.Msg_CRC_Face obj, ProtoBuf.ProtoWriter writer)
     {
         #pragma warning disable CS0612
-        if((object)obj.GetType() != typeof(global::SyleDor.Msg_CRC_Face)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Face), obj.GetType());}
+        if(obj.GetType() != typeof(global::SyleDor.Msg_CRC_Face)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Face), obj.GetType());}
         {
 			int val = (int)obj.role_id;
             // role_id is skipped when it is 0, but face_direction below is always written.

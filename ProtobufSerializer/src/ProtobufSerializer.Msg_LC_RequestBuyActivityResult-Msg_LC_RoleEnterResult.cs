@@ -10,8 +10,8 @@ using ProtoBuf.Meta;
         {
             // Only the exact declared type is accepted. A subclass would carry fields this writer
             // knows nothing about, so it is rejected rather than written in part.
-            if(((object)(value)).GetType()!= typeof(global::SyleDor.Msg_LC_RequestBuyActivityResult))
-                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestBuyActivityResult), ((object)(value)).GetType());
+            if(value.GetType()!= typeof(global::SyleDor.Msg_LC_RequestBuyActivityResult))
+                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestBuyActivityResult), value.GetType());
             {
                 int x = ((value.m_ActivityId));
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -22,7 +22,7 @@ using ProtoBuf.Meta;
             // Unknown fields kept from an earlier read are written back after the known fields.
             // This lets a message pass through this code unchanged even when it holds numbers this
             // version does not handle.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Reads fields until the end of the message or the enclosing sub-item. The value parameter may
@@ -79,8 +79,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(SyleDor.Msg_LC_RequestExpeditionResult value, ProtoBuf.ProtoWriter writer)
         {
-            if (((object)(value)).GetType() != typeof(global::SyleDor.Msg_LC_RequestExpeditionResult))
-                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestExpeditionResult), ((object)(value)).GetType());
+            if (value.GetType() != typeof(global::SyleDor.Msg_LC_RequestExpeditionResult))
+                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestExpeditionResult), value.GetType());
             {
                 // An unsigned 64-bit varint uses 7 bits per byte. Small values take 1 byte and
                 // values of 2^63 or more take 10 bytes.
@@ -133,7 +133,7 @@ using ProtoBuf.Meta;
                 ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Each known field overwrites its member. If a field number appears twice, the last value
@@ -263,14 +263,14 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(SyleDor.Msg_LC_RequestMarsStateResult value, ProtoBuf.ProtoWriter writer)
         {
-            if (((object)(value)).GetType() != typeof(global::SyleDor.Msg_LC_RequestMarsStateResult))
-                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestMarsStateResult), ((object)(value)).GetType());
+            if (value.GetType() != typeof(global::SyleDor.Msg_LC_RequestMarsStateResult))
+                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestMarsStateResult), value.GetType());
             {
                 int x = ((value.m_Count));
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         private static SyleDor.Msg_LC_RequestMarsStateResult Read(SyleDor.Msg_LC_RequestMarsStateResult value, ProtoBuf.ProtoReader reader)
         {
@@ -311,8 +311,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(SyleDor.Msg_LC_RequestMulPveStateResult value, ProtoBuf.ProtoWriter writer)
         {
-            if (((object)(value)).GetType() != typeof(global::SyleDor.Msg_LC_RequestMulPveStateResult))
-                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestMulPveStateResult), ((object)(value)).GetType());
+            if (value.GetType() != typeof(global::SyleDor.Msg_LC_RequestMulPveStateResult))
+                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestMulPveStateResult), value.GetType());
             {
                 var x = value.m_States;
                 if(x!=null)                {
@@ -329,7 +329,7 @@ using ProtoBuf.Meta;
                     }
                 }
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         /// <summary>
         /// Elements from several field-1 occurrences, packed or not, all go into one list in the
@@ -407,8 +407,8 @@ using ProtoBuf.Meta;
         /// </summary>
         private static void Write(SyleDor.Msg_LC_RoleEnterResult value, ProtoBuf.ProtoWriter writer)
         {
-            if (((object)(value)).GetType() != typeof(global::SyleDor.Msg_LC_RoleEnterResult))
-                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult), ((object)(value)).GetType());
+            if (value.GetType() != typeof(global::SyleDor.Msg_LC_RoleEnterResult))
+                ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult), value.GetType());
             {
                 // The result code is always written, even when it is 0. Every other scalar in this
                 // message is left out when zero.
@@ -727,6 +727,6 @@ using ProtoBuf.Meta;
             }
             // Extension data is written last, after field 28. Any unknown numbers it holds
             // therefore come after all known fields.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
     }

@@ -269,7 +269,7 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 // A null string from the reader leaves any earlier nickname in place and does not
                 // clear it.
                 global::System.String newNickName = source.ReadString();
-                if ((object)newNickName != null)
+                if (newNickName != null)
                 {
                     instance.m_NickName = newNickName;
                 }
@@ -305,7 +305,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg inst
 {
     // Only the exact type is accepted. A derived object would be written without its extra members
     // and could not be rebuilt as the same type, so the write throws instead.
-    System.Type type = ((object)instance).GetType();
+    System.Type type = instance.GetType();
     if(type != typeof(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg), type);}
 
     {
@@ -404,7 +404,7 @@ private static global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg Read(global::Sy
 /// </summary>
 private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync instance, global::ProtoBuf.ProtoWriter dest)
 {
-    System.Type type = ((object)instance).GetType();
+    System.Type type = instance.GetType();
     if(type != typeof(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync), type);}
 
     {
@@ -461,7 +461,7 @@ private static global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync Read(gl
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.String newm_Progress = source.ReadString();
                 // A null result from the reader leaves the existing progress text in place.
-                if ((object)newm_Progress != null)
+                if (newm_Progress != null)
                 {
                     instance.m_Progress = newm_Progress;
                 }
@@ -482,7 +482,7 @@ private static global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync Read(gl
 /// </summary>
 private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg instance, global::ProtoBuf.ProtoWriter dest)
 {
-    System.Type type = ((object)instance).GetType();
+    System.Type type = instance.GetType();
     if(type != typeof(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg), type);}
 
     {

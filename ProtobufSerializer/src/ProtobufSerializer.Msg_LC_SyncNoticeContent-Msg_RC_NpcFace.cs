@@ -5,7 +5,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 {
     private static void Write(SyleDor.Msg_LC_SyncNoticeContent value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_SyncNoticeContent)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncNoticeContent), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_SyncNoticeContent)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncNoticeContent), value.GetType());
         if (value.m_Content != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
@@ -23,25 +23,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncNoticeContent(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncNoticeContent(), reader);
                 value.m_Content = reader.ReadString();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncNoticeContent(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncNoticeContent(), reader);
                 value.m_RollNum = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncNoticeContent(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncNoticeContent(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncNoticeContent(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncNoticeContent(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_SyncStamina value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_SyncStamina)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncStamina), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_SyncStamina)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncStamina), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Stamina, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -54,21 +54,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncStamina(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncStamina(), reader);
                 value.m_Stamina = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncStamina(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncStamina(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncStamina(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_SyncStamina(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_UnlockLegacyResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_UnlockLegacyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnlockLegacyResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_UnlockLegacyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnlockLegacyResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Index, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -85,29 +85,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
                 value.m_Index = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
                 value.m_ItemID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockLegacyResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_UnlockSkillResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_UnlockSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnlockSkillResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_UnlockSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnlockSkillResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_PresetIndex, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -126,33 +126,33 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
                 value.m_PresetIndex = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
                 value.m_SkillID = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
                 value.m_UserLevel = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnlockSkillResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_UnmountEquipmentResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_UnmountEquipmentResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnmountEquipmentResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_UnmountEquipmentResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnmountEquipmentResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_EquipPos, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -167,25 +167,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountEquipmentResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountEquipmentResult(), reader);
                 value.m_EquipPos = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountEquipmentResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountEquipmentResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountEquipmentResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountEquipmentResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountEquipmentResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountEquipmentResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_UnmountSkillResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_UnmountSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnmountSkillResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_UnmountSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnmountSkillResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_PresetIndex, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -202,29 +202,29 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
                 value.m_PresetIndex = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
                 value.m_SlotPos = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UnmountSkillResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_UpdateUserDiamondResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_UpdateUserDiamondResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UpdateUserDiamondResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_UpdateUserDiamondResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UpdateUserDiamondResult), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -235,17 +235,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpdateUserDiamondResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpdateUserDiamondResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpdateUserDiamondResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpdateUserDiamondResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_UpgradeItemResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_UpgradeItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UpgradeItemResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_UpgradeItemResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UpgradeItemResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Position, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -264,33 +264,33 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
                 value.m_Position = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
                 value.m_ItemId = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
                 value.m_AllowCostGold = reader.ReadBoolean();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
                 value.m_Result = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_LC_UpgradeItemResult(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_LC_UpgradeLegacyResult value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_LC_UpgradeLegacyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UpgradeLegacyResult), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_LC_UpgradeLegacyResult)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UpgradeLegacyResult), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.m_Index, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -309,47 +309,47 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
                 value.role_id = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
                 value.hero_id = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
                 value.camp_id = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
                 var token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 value.position = Read(value.position, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token4, reader);
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
                 value.face_dir = reader.ReadSingle();
                 continue;
             case 6:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
                 value.is_moving = reader.ReadBoolean();
                 continue;
             case 7:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
                 value.move_dir = reader.ReadSingle();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_Enter(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_HighlightPrompt value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_HighlightPrompt)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_HighlightPrompt), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_HighlightPrompt)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_HighlightPrompt), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -360,17 +360,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_HighlightPrompt(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_HighlightPrompt(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_HighlightPrompt(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_HighlightPrompt(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_ImpactDamage value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_ImpactDamage)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ImpactDamage), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_ImpactDamage)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ImpactDamage), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -381,17 +381,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_ImpactDamage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_ImpactDamage(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_ImpactDamage(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_ImpactDamage(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_ImpactRage value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_ImpactRage)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ImpactRage), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_ImpactRage)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ImpactRage), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -402,17 +402,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_ImpactRage(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_ImpactRage(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_ImpactRage(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_ImpactRage(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_LockFrame value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_LockFrame)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_LockFrame), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_LockFrame)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_LockFrame), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
         ProtoBuf.ProtoWriter.WriteSingle(value.scale, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -425,21 +425,21 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_LockFrame(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_LockFrame(), reader);
                 value.scale = reader.ReadSingle();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_LockFrame(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_LockFrame(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_LockFrame(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_LockFrame(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_MissionCompleted value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_MissionCompleted)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_MissionCompleted), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_MissionCompleted)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_MissionCompleted), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -450,17 +450,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_MissionCompleted(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_MissionCompleted(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_MissionCompleted(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_MissionCompleted(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_MissionFailed value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_MissionFailed)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_MissionFailed), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_MissionFailed)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_MissionFailed), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -471,17 +471,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_MissionFailed(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_MissionFailed(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_MissionFailed(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_MissionFailed(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_NotifyEarnMoney value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_NotifyEarnMoney)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NotifyEarnMoney), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_NotifyEarnMoney)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NotifyEarnMoney), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -492,17 +492,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NotifyEarnMoney(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NotifyEarnMoney(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NotifyEarnMoney(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NotifyEarnMoney(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_NpcDead value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_NpcDead)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NpcDead), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_NpcDead)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NpcDead), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -513,17 +513,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcDead(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcDead(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcDead(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcDead(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_NpcDisappear value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_NpcDisappear)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NpcDisappear), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_NpcDisappear)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NpcDisappear), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -534,17 +534,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcDisappear(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcDisappear(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcDisappear(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcDisappear(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_NpcEnter value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_NpcEnter)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NpcEnter), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_NpcEnter)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NpcEnter), value.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
@@ -555,17 +555,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcEnter(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcEnter(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcEnter(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_RC_NpcEnter(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_RC_NpcFace value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_NpcFace)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NpcFace), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_NpcFace)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_NpcFace), value.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.npc_id, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);

@@ -77,7 +77,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Keeps the unmatched field's raw data on obj so that Write can emit it again. The cast
         // throws InvalidCastException if the message type does not implement IExtensible.
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       // An empty message still yields a new default instance, so this method never returns null.
@@ -149,7 +149,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_LC_UpgradeSkillResult();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -187,7 +187,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
       // Unknown fields collected by Read are written after the known ones, so a message passed
       // through keeps fields this side does not understand.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -229,7 +229,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_LC_UserLevelup();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -251,7 +251,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       int userLevel = obj.m_UserLevel;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(userLevel, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -282,7 +282,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_Ping();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -302,7 +302,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // A negative Int64 always takes ten varint bytes. A small positive one takes as few as one.
       global::ProtoBuf.ProtoWriter.WriteInt64(sendPingTime, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -344,7 +344,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_Pong();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -367,7 +367,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       long sendPongTime = obj.send_pong_time;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(sendPongTime, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -408,7 +408,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_RC_AddSkill();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -430,7 +430,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       int skillId = obj.skill_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -486,7 +486,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_RC_AdjustPosition();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -513,7 +513,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       float z = obj.z;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(z, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -558,7 +558,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_RC_CameraDistance();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -580,7 +580,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       int smoothLag = obj.smooth_lag;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(smoothLag, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -623,7 +623,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_RC_CameraEnable();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -652,7 +652,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       bool isEnable = obj.is_enable;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isEnable, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_RC_CameraFollow();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -716,7 +716,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       bool isImmediately = obj.is_immediately;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isImmediately, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -758,7 +758,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_RC_CameraHeight();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -781,7 +781,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       int smoothLag = obj.smooth_lag;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(smoothLag, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
     /// <summary>
@@ -845,7 +845,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_RC_CameraLookat();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       
       if(obj == null)
@@ -874,7 +874,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       bool isImmediately = obj.is_immediately;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isImmediately, writer);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     
     }
 }

@@ -12,7 +12,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// step with the matching Read, because the peer decodes fields by number alone.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_RefreshItemSkills obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_RefreshItemSkills)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_RefreshItemSkills)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_RefreshItemSkills), obj.GetType());
         }
         // role_id is written even when it is zero, so field 1 is always on the wire. A negative id
@@ -37,7 +37,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if (key == 1) {
                 // The instance is created only when the first field arrives. NoteObject registers
                 // it with the reader before any value is stored on it.
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_RefreshItemSkills obj0 = new SyleDor.Msg_RC_RefreshItemSkills();
                     ProtoReader.NoteObject(obj0, reader);
                     obj = obj0;
@@ -48,7 +48,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             } else {
                 // Unknown field numbers are kept on the object rather than dropped, so an instance
                 // must exist before AppendExtensionData is called.
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_RefreshItemSkills obj1 = new SyleDor.Msg_RC_RefreshItemSkills();
                     ProtoReader.NoteObject(obj1, reader);
                     obj = obj1;
@@ -57,7 +57,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             }
         }
         // An empty payload still returns a default instance, so callers never get null back.
-        if ((object)obj == null) {
+        if (obj == null) {
             SyleDor.Msg_RC_RefreshItemSkills obj2 = new SyleDor.Msg_RC_RefreshItemSkills();
             ProtoReader.NoteObject(obj2, reader);
             obj = obj2;
@@ -70,7 +70,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// when zero, so a reader always sees both fields.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_RemoveSkill obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_RemoveSkill)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_RemoveSkill)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_RemoveSkill), obj.GetType());
         }
         int key0 = obj.obj_id;
@@ -92,7 +92,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         while ((key = reader.ReadFieldHeader()) > 0) {
             int val0;
             if (key == 1) {
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_RemoveSkill obj0 = new SyleDor.Msg_RC_RemoveSkill();
                     ProtoReader.NoteObject(obj0, reader);
                     obj = obj0;
@@ -102,7 +102,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 continue;
             } else {
                 if (key == 2) {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_RemoveSkill obj1 = new SyleDor.Msg_RC_RemoveSkill();
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
@@ -111,7 +111,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     obj.skill_id = val0;
                     continue;
                 } else {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_RemoveSkill obj2 = new SyleDor.Msg_RC_RemoveSkill();
                         ProtoReader.NoteObject(obj2, reader);
                         obj = obj2;
@@ -120,7 +120,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
             }
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             SyleDor.Msg_RC_RemoveSkill obj3 = new SyleDor.Msg_RC_RemoveSkill();
             ProtoReader.NoteObject(obj3, reader);
             obj = obj3;
@@ -133,7 +133,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// is written only when it is non-null. is_player_self goes out as a varint of 0 or 1.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_Revive obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_Revive)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_Revive)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_Revive), obj.GetType());
         }
         int key0 = obj.role_id;
@@ -177,7 +177,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         while ((key = reader.ReadFieldHeader()) > 0) {
             int val0;
             if (key == 1) {
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_Revive obj0 = new SyleDor.Msg_RC_Revive();
                     ProtoReader.NoteObject(obj0, reader);
                     obj = obj0;
@@ -188,7 +188,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             } else {
                 bool val1;
                 if (key == 2) {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_Revive obj1 = new SyleDor.Msg_RC_Revive();
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
@@ -198,7 +198,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     continue;
                 } else {
                     if (key == 3) {
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             SyleDor.Msg_RC_Revive obj2 = new SyleDor.Msg_RC_Revive();
                             ProtoReader.NoteObject(obj2, reader);
                             obj = obj2;
@@ -208,7 +208,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         continue;
                     } else {
                         if (key == 4) {
-                            if ((object)obj == null) {
+                            if (obj == null) {
                                 SyleDor.Msg_RC_Revive obj3 = new SyleDor.Msg_RC_Revive();
                                 ProtoReader.NoteObject(obj3, reader);
                                 obj = obj3;
@@ -218,7 +218,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             continue;
                         } else {
                             if (key == 5) {
-                                if ((object)obj == null) {
+                                if (obj == null) {
                                     SyleDor.Msg_RC_Revive obj4 = new SyleDor.Msg_RC_Revive();
                                     ProtoReader.NoteObject(obj4, reader);
                                     obj = obj4;
@@ -238,7 +238,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             } else {
                                 float val3;
                                 if (key == 6) {
-                                    if ((object)obj == null) {
+                                    if (obj == null) {
                                         SyleDor.Msg_RC_Revive obj5 = new SyleDor.Msg_RC_Revive();
                                         ProtoReader.NoteObject(obj5, reader);
                                         obj = obj5;
@@ -247,7 +247,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                                     obj.face_direction = val3;
                                     continue;
                                 } else {
-                                    if ((object)obj == null) {
+                                    if (obj == null) {
                                         SyleDor.Msg_RC_Revive obj6 = new SyleDor.Msg_RC_Revive();
                                         ProtoReader.NoteObject(obj6, reader);
                                         obj = obj6;
@@ -260,7 +260,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
             }
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             SyleDor.Msg_RC_Revive obj7 = new SyleDor.Msg_RC_Revive();
             ProtoReader.NoteObject(obj7, reader);
             obj = obj7;
@@ -274,7 +274,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// written.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_SendGfxMessage obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_SendGfxMessage)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_SendGfxMessage)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessage), obj.GetType());
         }
         bool key0 = obj.is_with_tag;
@@ -314,7 +314,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         while ((key = reader.ReadFieldHeader()) > 0) {
             bool val0;
             if (key == 1) {
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_SendGfxMessage obj0 = new SyleDor.Msg_RC_SendGfxMessage();
                     ProtoReader.NoteObject(obj0, reader);
                     obj = obj0;
@@ -325,7 +325,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             } else {
                 string val1;
                 if (key == 2) {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_SendGfxMessage obj1 = new SyleDor.Msg_RC_SendGfxMessage();
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
@@ -337,7 +337,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     continue;
                 } else {
                     if (key == 3) {
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             SyleDor.Msg_RC_SendGfxMessage obj2 = new SyleDor.Msg_RC_SendGfxMessage();
                             ProtoReader.NoteObject(obj2, reader);
                             obj = obj2;
@@ -349,7 +349,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         continue;
                     } else {
                         if (key == 4) {
-                            if ((object)obj == null) {
+                            if (obj == null) {
                                 SyleDor.Msg_RC_SendGfxMessage obj3 = new SyleDor.Msg_RC_SendGfxMessage();
                                 ProtoReader.NoteObject(obj3, reader);
                                 obj = obj3;
@@ -374,7 +374,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             while (reader.TryReadFieldHeader(field0));
                             continue;
                         } else {
-                            if ((object)obj == null) {
+                            if (obj == null) {
                                 SyleDor.Msg_RC_SendGfxMessage obj4 = new SyleDor.Msg_RC_SendGfxMessage();
                                 ProtoReader.NoteObject(obj4, reader);
                                 obj = obj4;
@@ -385,7 +385,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
             }
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             SyleDor.Msg_RC_SendGfxMessage obj5 = new SyleDor.Msg_RC_SendGfxMessage();
             ProtoReader.NoteObject(obj5, reader);
             obj = obj5;
@@ -398,7 +398,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// when it is non-null.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_SendGfxMessage.EventArg obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_SendGfxMessage.EventArg)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_SendGfxMessage.EventArg)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessage.EventArg), obj.GetType());
         }
         int key0 = obj.val_type;
@@ -420,7 +420,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         while ((key = reader.ReadFieldHeader()) > 0) {
             int val0;
             if (key == 1) {
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_SendGfxMessage.EventArg obj0 = new SyleDor.Msg_RC_SendGfxMessage.EventArg();
                     ProtoReader.NoteObject(obj0, reader);
                     obj = obj0;
@@ -431,7 +431,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             } else {
                 string val1;
                 if (key == 2) {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_SendGfxMessage.EventArg obj1 = new SyleDor.Msg_RC_SendGfxMessage.EventArg();
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
@@ -442,7 +442,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     }
                     continue;
                 } else {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_SendGfxMessage.EventArg obj2 = new SyleDor.Msg_RC_SendGfxMessage.EventArg();
                         ProtoReader.NoteObject(obj2, reader);
                         obj = obj2;
@@ -451,7 +451,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
             }
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             SyleDor.Msg_RC_SendGfxMessage.EventArg obj3 = new SyleDor.Msg_RC_SendGfxMessage.EventArg();
             ProtoReader.NoteObject(obj3, reader);
             obj = obj3;
@@ -465,7 +465,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// misread if decoded as the other.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_SendGfxMessageById obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_SendGfxMessageById)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_SendGfxMessageById)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessageById), obj.GetType());
         }
         int key0 = obj.obj_id;
@@ -500,7 +500,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         while ((key = reader.ReadFieldHeader()) > 0) {
             int val0;
             if (key == 1) {
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_SendGfxMessageById obj0 = new SyleDor.Msg_RC_SendGfxMessageById();
                     ProtoReader.NoteObject(obj0, reader);
                     obj = obj0;
@@ -511,7 +511,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             } else {
                 string val1;
                 if (key == 2) {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_SendGfxMessageById obj1 = new SyleDor.Msg_RC_SendGfxMessageById();
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
@@ -523,7 +523,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     continue;
                 } else {
                     if (key == 3) {
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             SyleDor.Msg_RC_SendGfxMessageById obj2 = new SyleDor.Msg_RC_SendGfxMessageById();
                             ProtoReader.NoteObject(obj2, reader);
                             obj = obj2;
@@ -547,7 +547,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         while (reader.TryReadFieldHeader(field0));
                         continue;
                     } else {
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             SyleDor.Msg_RC_SendGfxMessageById obj3 = new SyleDor.Msg_RC_SendGfxMessageById();
                             ProtoReader.NoteObject(obj3, reader);
                             obj = obj3;
@@ -557,7 +557,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
             }
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             SyleDor.Msg_RC_SendGfxMessageById obj4 = new SyleDor.Msg_RC_SendGfxMessageById();
             ProtoReader.NoteObject(obj4, reader);
             obj = obj4;
@@ -570,7 +570,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// separate type with its own Write and Read.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_SendGfxMessageById.EventArg obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_SendGfxMessageById.EventArg)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_SendGfxMessageById.EventArg)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessageById.EventArg), obj.GetType());
         }
         int key0 = obj.val_type;
@@ -589,7 +589,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         while ((key = reader.ReadFieldHeader()) > 0) {
             int val0;
             if (key == 1) {
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_SendGfxMessageById.EventArg obj0 = new SyleDor.Msg_RC_SendGfxMessageById.EventArg();
                     ProtoReader.NoteObject(obj0, reader);
                     obj = obj0;
@@ -600,7 +600,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             } else {
                 string val1;
                 if (key == 2) {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_SendGfxMessageById.EventArg obj1 = new SyleDor.Msg_RC_SendGfxMessageById.EventArg();
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
@@ -611,7 +611,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     }
                     continue;
                 } else {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_SendGfxMessageById.EventArg obj2 = new SyleDor.Msg_RC_SendGfxMessageById.EventArg();
                         ProtoReader.NoteObject(obj2, reader);
                         obj = obj2;
@@ -620,7 +620,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
             }
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             SyleDor.Msg_RC_SendGfxMessageById.EventArg obj3 = new SyleDor.Msg_RC_SendGfxMessageById.EventArg();
             ProtoReader.NoteObject(obj3, reader);
             obj = obj3;
@@ -634,7 +634,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// field number.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_SetBlockedShader obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_SetBlockedShader)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_SetBlockedShader)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SetBlockedShader), obj.GetType());
         }
         // An unsigned varint uses 7 bits per byte. For example, 100 takes one byte, 300 takes two,
@@ -669,7 +669,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         while ((key = reader.ReadFieldHeader()) > 0) {
             uint val0;
             if (key == 1) {
-                if ((object)obj == null) {
+                if (obj == null) {
                     SyleDor.Msg_RC_SetBlockedShader obj0 = new SyleDor.Msg_RC_SetBlockedShader();
                     ProtoReader.NoteObject(obj0, reader);
                     obj = obj0;
@@ -680,7 +680,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             } else {
                 float val1;
                 if (key == 2) {
-                    if ((object)obj == null) {
+                    if (obj == null) {
                         SyleDor.Msg_RC_SetBlockedShader obj1 = new SyleDor.Msg_RC_SetBlockedShader();
                         ProtoReader.NoteObject(obj1, reader);
                         obj = obj1;
@@ -690,7 +690,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     continue;
                 } else {
                     if (key == 3) {
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             SyleDor.Msg_RC_SetBlockedShader obj2 = new SyleDor.Msg_RC_SetBlockedShader();
                             ProtoReader.NoteObject(obj2, reader);
                             obj = obj2;
@@ -700,7 +700,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         continue;
                     } else {
                         if (key == 4) {
-                            if ((object)obj == null) {
+                            if (obj == null) {
                                 SyleDor.Msg_RC_SetBlockedShader obj3 = new SyleDor.Msg_RC_SetBlockedShader();
                                 ProtoReader.NoteObject(obj3, reader);
                                 obj = obj3;
@@ -710,7 +710,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             continue;
                         } else {
                             if (key == 5) {
-                                if ((object)obj == null) {
+                                if (obj == null) {
                                     SyleDor.Msg_RC_SetBlockedShader obj4 = new SyleDor.Msg_RC_SetBlockedShader();
                                     ProtoReader.NoteObject(obj4, reader);
                                     obj = obj4;
@@ -720,7 +720,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                                 continue;
                             } else {
                                 if (key == 6) {
-                                    if ((object)obj == null) {
+                                    if (obj == null) {
                                         SyleDor.Msg_RC_SetBlockedShader obj5 = new SyleDor.Msg_RC_SetBlockedShader();
                                         ProtoReader.NoteObject(obj5, reader);
                                         obj = obj5;
@@ -729,7 +729,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                                     obj.rim_cutvalue_2 = val1;
                                     continue;
                                 } else {
-                                    if ((object)obj == null) {
+                                    if (obj == null) {
                                         SyleDor.Msg_RC_SetBlockedShader obj6 = new SyleDor.Msg_RC_SetBlockedShader();
                                         ProtoReader.NoteObject(obj6, reader);
                                         obj = obj6;
@@ -742,7 +742,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
             }
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             SyleDor.Msg_RC_SetBlockedShader obj7 = new SyleDor.Msg_RC_SetBlockedShader();
             ProtoReader.NoteObject(obj7, reader);
             obj = obj7;
@@ -755,7 +755,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// field 1.
     /// </summary>
     private static void Write(SyleDor.Msg_RC_ShakeHands_Ret obj, global::ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(SyleDor.Msg_RC_ShakeHands_Ret)) {
+        if (obj.GetType() != typeof(SyleDor.Msg_RC_ShakeHands_Ret)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShakeHands_Ret), obj.GetType());
         }
         SyleDor.Msg_RC_ShakeHands_Ret.RetType key0 = obj.auth_result;

@@ -121,7 +121,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would lose its extra members, because only
         // the fields below are written, so it throws instead.
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_ShowDlg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowDlg), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_ShowDlg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowDlg), value.GetType());
         // Scalars are always written, even when zero, so the reader always receives field 1.
         int _dialog_idTemp = (int)value.dialog_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -175,7 +175,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(SyleDor.Msg_RC_ShowUi value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_ShowUi)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowUi), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_ShowUi)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowUi), value.GetType());
         // A bool is written even when false, as a varint 0 or 1.
         bool _is_showTemp = (bool)value.is_show;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -224,7 +224,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(SyleDor.Msg_RC_ShowWall value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_ShowWall)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowWall), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_ShowWall)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowWall), value.GetType());
         string _wall_nameTemp = (string)value.wall_name;
         // A null wall_name is left off the wire entirely. A reader into a fresh instance then
         // keeps whatever the constructor set.
@@ -301,7 +301,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(SyleDor.Msg_RC_StartCountDown value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_StartCountDown)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_StartCountDown), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_StartCountDown)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_StartCountDown), value.GetType());
         int _count_down_timeTemp = (int)value.count_down_time;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_count_down_timeTemp, dest);
@@ -349,7 +349,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(SyleDor.Msg_RC_StopImpact value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_StopImpact)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_StopImpact), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_StopImpact)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_StopImpact), value.GetType());
         // Both ids are always sent, zero included, so a reader cannot tell "not set" apart from 0.
         int _obj_idTemp = (int)value.obj_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -419,7 +419,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // The five counters use fields 1 to 5 in this order. Read in this class matches them by
         // number, so the field numbers must stay in step with it.
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_SyncCombatStatisticInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SyncCombatStatisticInfo), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_SyncCombatStatisticInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SyncCombatStatisticInfo), value.GetType());
         int _role_idTemp = (int)value.role_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_role_idTemp, dest);
@@ -527,7 +527,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(SyleDor.Msg_RC_SyncProperty value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_SyncProperty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SyncProperty), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_SyncProperty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SyncProperty), value.GetType());
         int _role_idTemp = (int)value.role_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_role_idTemp, dest);
@@ -624,7 +624,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(SyleDor.Msg_RC_UpdateCoefficient value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_UpdateCoefficient)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateCoefficient), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_UpdateCoefficient)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateCoefficient), value.GetType());
         int _obj_idTemp = (int)value.obj_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_obj_idTemp, dest);
@@ -700,7 +700,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(SyleDor.Msg_RC_UpdateUserBattleInfo value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_RC_UpdateUserBattleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateUserBattleInfo), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_RC_UpdateUserBattleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateUserBattleInfo), value.GetType());
         int _role_idTemp = (int)value.role_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_role_idTemp, dest);

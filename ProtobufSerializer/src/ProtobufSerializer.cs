@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         // Only the exact type is accepted. A derived instance throws instead of being written with
         // this layout, which would silently lose its extra members.
-        if ((object)value.GetType() != (object)typeof(SyleDor.AchievementInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.AchievementInfo), value.GetType());
+        if (value.GetType() != typeof(SyleDor.AchievementInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.AchievementInfo), value.GetType());
         int num = value.m_AchievementId;
         // Zero is the default and is not written at all. On read, an absent field leaves the
         // target untouched, so decoding into a reused object whose member is non-zero keeps the
@@ -58,19 +58,19 @@ public sealed partial class ProtobufSerializer : TypeModel
                 // it with the reader for protobuf-net's object tracking, and it must run before
                 // any field is stored. The same guard repeats in every case because any field may
                 // come first.
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
                 value.m_AchievementId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
                 value.m_AchievementLevel = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
                 value.m_AchievementValue = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
                 // An unknown field number is copied into the object's extension data instead of
                 // being dropped. It is written back out by AppendExtensionData during
                 // serialization. The break leaves only the switch, so the while loop goes on to
@@ -81,13 +81,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         // When the stream holds no fields at all, or only unknown ones already handled, this still
         // hands back a fresh instance. The caller therefore never receives null, even for an empty
         // message.
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.AchievementInfo(), reader);
         return value;
     }
 
     private static void Write(SyleDor.ActivityInfo value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.ActivityInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.ActivityInfo), value.GetType());
+        if (value.GetType() != typeof(SyleDor.ActivityInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.ActivityInfo), value.GetType());
         int num = value.m_ActivityId;
         if (num != default(int))
         {
@@ -133,19 +133,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
                 value.m_ActivityId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
                 value.m_ConditionValue = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
                 value.m_IsPower = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
                 // The local alias is used so that both branches below add to the same list.
                 var states = value.m_RewardStates;
                 // An existing list is appended to rather than replaced, so decoding into a reused
@@ -176,17 +176,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ActivityInfo(), reader);
         return value;
     }
 
     private static void Write(SyleDor.FriendInfoForMsg value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.FriendInfoForMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.FriendInfoForMsg), value.GetType());
+        if (value.GetType() != typeof(SyleDor.FriendInfoForMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.FriendInfoForMsg), value.GetType());
         // Unlike the int-only messages, this message always writes Guid, Level, FightingScore and
         // IsBlack, even when they are zero or false. The receiver therefore sees them explicitly,
         // and the message is never empty.
@@ -224,42 +224,42 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
                 value.Guid = reader.ReadUInt64();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
                 var nickname = reader.ReadString();
                 // The value is assigned only when it is non-null, so a Nickname already present on
                 // a reused object is not overwritten with null.
                 if (nickname != null) value.Nickname = nickname;
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
                 value.Level = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
                 value.FightingScore = reader.ReadInt32();
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
                 // ReadBoolean takes the varint; any non-zero value reads as true.
                 var isBlack = reader.ReadBoolean();
                 value.IsBlack = isBlack;
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
         return value;
     }
 
     private static void Write(SyleDor.HeroDataInfo value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.HeroDataInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.HeroDataInfo), value.GetType());
+        if (value.GetType() != typeof(SyleDor.HeroDataInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.HeroDataInfo), value.GetType());
         int num = value.m_HeroId;
         // The same default-skipping rule as above applies: a hero with id 0 or level 0 has that
         // field left off.
@@ -284,25 +284,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.HeroDataInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.HeroDataInfo(), reader);
                 value.m_HeroId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.HeroDataInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.HeroDataInfo(), reader);
                 value.m_Level = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.HeroDataInfo(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.HeroDataInfo(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.HeroDataInfo(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.HeroDataInfo(), reader);
         return value;
     }
 
     private static void Write(SyleDor.ItemDataMsg value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.ItemDataMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.ItemDataMsg), value.GetType());
+        if (value.GetType() != typeof(SyleDor.ItemDataMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.ItemDataMsg), value.GetType());
         int num = value.ItemId;
         // Every int member of this item follows the zero-skipping rule, so an item with all
         // members at zero encodes to nothing but its extension data.
@@ -345,37 +345,37 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
                 value.ItemId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
                 value.Level = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
                 value.Num = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
                 value.AppendProperty = reader.ReadInt32();
                 continue;
             case 5:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
                 value.HeroId = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.ItemDataMsg(), reader);
         return value;
     }
 
     private static void Write(SyleDor.LegacyDataMsg value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.LegacyDataMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.LegacyDataMsg), value.GetType());
+        if (value.GetType() != typeof(SyleDor.LegacyDataMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.LegacyDataMsg), value.GetType());
         // This uses the same layout as the item message for fields 1 and 2, but AppendProperty is
         // field 3 here, not 4. The two types are not interchangeable on the wire.
         int num = value.ItemId;
@@ -414,34 +414,34 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
                 value.ItemId = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
                 value.Level = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
                 value.AppendProperty = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
                 var isUnlock = reader.ReadBoolean();
                 value.IsUnlock = isUnlock;
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_AddAssets value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_AddAssets)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_AddAssets), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_AddAssets)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_AddAssets), value.GetType());
         // All four amounts are written every time, including zero. An all-zero grant still costs
         // four header/value pairs, about eight bytes.
         int num = value.m_Money;
@@ -466,33 +466,33 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
                 value.m_Money = reader.ReadInt32();
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
                 value.m_Gold = reader.ReadInt32();
                 continue;
             case 3:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
                 value.m_Exp = reader.ReadInt32();
                 continue;
             case 4:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
                 value.m_Stamina = reader.ReadInt32();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddAssets(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_AddFriend value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_AddFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_AddFriend), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_AddFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_AddFriend), value.GetType());
         string targetNick = value.m_TargetNick;
         // The nickname is optional on the wire, while the guid that follows is always present.
         if (targetNick != null)
@@ -515,27 +515,27 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddFriend(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddFriend(), reader);
                 var targetNick = reader.ReadString();
                 // A null result leaves any nickname already on the object as it was.
                 if (targetNick != null) value.m_TargetNick = targetNick;
                 continue;
             case 2:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddFriend(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddFriend(), reader);
                 value.m_TargetGuid = reader.ReadUInt64();
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddFriend(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddFriend(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddFriend(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_AddFriend(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_BugReport value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_BugReport)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_BugReport), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_BugReport)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_BugReport), value.GetType());
         string desc = value.m_Desc;
         // A null description produces a message with no fields apart from any kept extension data.
         if (desc != null)
@@ -553,23 +553,23 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BugReport(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BugReport(), reader);
                 var desc = reader.ReadString();
                 // The description is replaced only when a value was read.
                 if (desc != null) value.m_Desc = desc;
                 continue;
             default:
-                if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BugReport(), reader);
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BugReport(), reader);
                 reader.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BugReport(), reader);
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.Msg_CL_BugReport(), reader);
         return value;
     }
 
     private static void Write(SyleDor.Msg_CL_BuyLevelUpHero value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)value.GetType() != (object)typeof(SyleDor.Msg_CL_BuyLevelUpHero)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_BuyLevelUpHero), value.GetType());
+        if (value.GetType() != typeof(SyleDor.Msg_CL_BuyLevelUpHero)) TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_BuyLevelUpHero), value.GetType());
         // The hero id is written even when it is 0, so the field is always present for the
         // receiver.
         int heroId = value.m_HeroId;

@@ -261,7 +261,7 @@ namespace SyleDor
         }
 
         /// <summary>
-        /// DefaultValue(null) makes a null stage be omitted on write.
+        /// A null stage is omitted on write.
         /// </summary>
         [ProtoMember(7, IsRequired = false, Name = @"Tollgates", DataFormat = DataFormat.Default), DefaultValue(null)]
         public TollgateDataForMsg Tollgates

@@ -33,8 +33,8 @@ namespace SyleDor
     }
 
     /// <summary>
-    /// Shared friend record, reused by the add-result, friend-list and query-result messages. A
-    /// change to its fields affects all three.
+    /// Shared friend record, reused by the add-result, friend-list, query-result and role-enter
+    /// messages. A change to its fields affects all four.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = "FriendInfoForMsg")]
     public class FriendInfoForMsg : global::ProtoBuf.IExtensible
@@ -86,7 +86,7 @@ namespace SyleDor
     }
 
     /// <summary>
-    /// The reply to an add-friend request. It is the only message here that mixes optional fields
+    /// The reply to an add-friend request. It mixes optional fields
     /// with a required one: the target fields and the friend info may be absent, but m_Result must
     /// always be present.
     /// </summary>

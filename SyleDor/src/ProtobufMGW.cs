@@ -35,8 +35,8 @@ namespace SyleDor
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
         /// <summary>
-        /// Nested contract, so its C# name is qualified by the outer class. Only the wire name
-        /// "GowStarInfoForMessage" matters to the encoding.
+        /// Nested contract, so its C# name is qualified by the outer class. The binary encoding
+        /// carries no names, only the tag numbers.
         /// </summary>
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = "GowStarInfoForMessage")]
         public class GowStarInfoForMessage : global::ProtoBuf.IExtensible
@@ -130,7 +130,7 @@ namespace SyleDor
     }
 
     /// <summary>
-    /// Reports both sides of one ranked battle. Fields 2 to 5 describe the receiver, and fields 7
+    /// Reports both sides of one ranked battle. Fields 2 to 5 describe the receiver, and fields 8
     /// to 11 mirror them for the opponent with the same types and formats.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = "Msg_LC_SyncGowBattleResult")]

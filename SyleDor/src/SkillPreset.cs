@@ -19,7 +19,7 @@ namespace SyleDor
     {
         /// <summary>
         /// With IsRequired set, protobuf-net writes the field even when it holds its default, so a
-        /// zero index or false flag is still sent explicitly rather than omitted.
+        /// zero value is still sent explicitly rather than omitted.
         /// </summary>
         [ProtoMember(1, IsRequired = true)]
         public int m_PresetIndex {set;get;}
@@ -140,14 +140,14 @@ namespace SyleDor
     [ProtoContract]
     public class Msg_CL_UnlockSkill : IExtensible
     {
-        /// <summary>
-        /// Unlike the other preset messages, the unlock request also carries the user level, and
-        /// the reply echoes it at field 3.
-        /// </summary>
         [ProtoMember(1, IsRequired = true)]
         public int m_PresetIndex {set;get;}
         [ProtoMember(2, IsRequired = true)]
         public int m_SkillID {set;get;}
+        /// <summary>
+        /// Unlike the other preset messages, the unlock request also carries the user level, and
+        /// the reply echoes it at field 3.
+        /// </summary>
         [ProtoMember(3, IsRequired = true)]
         public int m_UserLevel {set;get;}
 
@@ -417,12 +417,12 @@ namespace SyleDor
     [ProtoContract]
     public class Msg_LC_BuyLifeResult : IExtensible
     {
+        [ProtoMember(1, IsRequired = true)]
+        public bool m_Succeed {set;get;}
         /// <summary>
         /// m_CurDiamond sits beside the flag at field 2, so the receiver can update its shown
         /// balance from the reply itself.
         /// </summary>
-        [ProtoMember(1, IsRequired = true)]
-        public bool m_Succeed {set;get;}
         [ProtoMember(2, IsRequired = true)]
         public int m_CurDiamond {set;get;}
 

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using ProtoBuf;
 using System.ComponentModel;
 
 namespace SyleDor
@@ -284,7 +281,7 @@ namespace SyleDor
         }
 
         /// <summary>
-        /// Tag 24 sits between the repeated fields. Tag order, not declaration order, decides the
+        /// Tag 24 sits between the repeated fields. The tag number, not declaration order, decides the
         /// field identity, so new members need a tag that is not yet used, not a shifted one.
         /// </summary>
         private int _m_CurStage = default(int);
@@ -302,7 +299,7 @@ namespace SyleDor
             get { return _m_Achievements; }
         }
 
-        private string _m_NickName = "" as String;
+        private string _m_NickName = "";
         [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name = @"m_NickName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string m_NickName
@@ -417,7 +414,7 @@ namespace SyleDor
             /// Free-form progress text. Like the nickname, it is omitted when equal to its
             /// DefaultValue.
             /// </summary>
-            private string _m_Progress = "" as String;
+            private string _m_Progress = "";
             [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"m_Progress", DataFormat = global::ProtoBuf.DataFormat.Default)]
             [DefaultValue("")]
             public string m_Progress

@@ -702,10 +702,10 @@ namespace SyleDor
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"Msg_RC_StopImpact")]
   public partial class Msg_RC_StopImpact : global::ProtoBuf.IExtensible
   {
+    private int _obj_id;
     /// <summary>
     /// impact_id is field 2, the same slot skill_id uses in the skill messages.
     /// </summary>
-    private int _obj_id;
     private int _impact_id;
     private global::ProtoBuf.IExtension extensionObject;
     public Msg_RC_StopImpact() {}

@@ -1,7 +1,3 @@
-using ProtoBuf;
-using ProtoBuf.Meta;
-using SyleDor;
-
 public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
 {
 /// <summary>
@@ -91,21 +87,12 @@ case 68: return Read((global::SyleDor.Msg_CRC_InteractObject)value, source);
 case 69: return Read((global::SyleDor.Msg_CRC_MoveMeetObstacle)value, source);
 case 70: return Read((global::SyleDor.Msg_CRC_MoveStart)value, source);
 case 71: return Read((global::SyleDor.Msg_CRC_MoveStop)value, source);
-// Nested types such as AwardItemInfo have keys of their own. They are read through this same
-// method, not only through their outer message. A nested type therefore follows the same ordering
-// rule as a top-level message, and its key sits directly after its outer type in the sorted list.
 case 72: return Read((global::SyleDor.Msg_CRC_NpcStopSkill)value, source);
 case 73: return Read((global::SyleDor.Msg_CRC_SendImpactToEntity)value, source);
-// ImageDataMsg and TollgateDataForMsg (key 90) are both nested in ExpeditionResetResult. They keep
-// the alphabetical order of their full names, which is why they follow key 88 and come before key
-// 91.
 case 74: return Read((global::SyleDor.Msg_CRC_Skill)value, source);
 case 75: return Read((global::SyleDor.Msg_CRC_StopGfxImpact)value, source);
 case 76: return Read((global::SyleDor.Msg_CRC_StopSkill)value, source);
 case 77: return Read((global::SyleDor.Msg_LC_AddAssetsResult)value, source);
-// Three message types each have their own nested MissionInfoForSync: here, at key 110 and at key
-// 117. They are separate types with separate keys. Casting one to another throws, so each key must
-// point at its own outer type's copy.
 case 78: return Read((global::SyleDor.Msg_LC_AddFriendResult)value, source);
 case 79: return Read((global::SyleDor.Msg_LC_AddItemResult)value, source);
 case 80: return Read((global::SyleDor.Msg_LC_BuyLevelUpHeroResult)value, source);
@@ -115,14 +102,21 @@ case 83: return Read((global::SyleDor.Msg_LC_ChangeHeroResult)value, source);
 case 84: return Read((global::SyleDor.Msg_LC_DelFriendResult)value, source);
 case 85: return Read((global::SyleDor.Msg_LC_DiscardItemResult)value, source);
 case 86: return Read((global::SyleDor.Msg_LC_ExpeditionAwardResult)value, source);
+// Nested types such as AwardItemInfo have keys of their own. They are read through this same
+// method, not only through their outer message. A nested type therefore follows the same ordering
+// rule as a top-level message, and its key sits directly after its outer type in the sorted list.
 case 87: return Read((global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo)value, source);
 case 88: return Read((global::SyleDor.Msg_LC_ExpeditionResetResult)value, source);
+// ImageDataMsg and TollgateDataForMsg (key 90) are both nested in ExpeditionResetResult. They keep
+// the alphabetical order of their full names, which is why they follow key 88 and come before key
+// 91.
 case 89: return Read((global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg)value, source);
 case 90: return Read((global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg)value, source);
 case 91: return Read((global::SyleDor.Msg_LC_FinishExpeditionResult)value, source);
 case 92: return Read((global::SyleDor.Msg_LC_FinishMissionResult)value, source);
-// Keys 109 to 112 are types nested in RoleEnterResult. Adding another nested type there would move
-// every key from 113 onward by one.
+// Three message types each have their own nested MissionInfoForSync: here, at key 110 and at key
+// 117. They are separate types with separate keys. Casting one to another throws, so each key must
+// point at its own outer type's copy.
 case 93: return Read((global::SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync)value, source);
 case 94: return Read((global::SyleDor.Msg_LC_FirstChargeStateChange)value, source);
 case 95: return Read((global::SyleDor.Msg_LC_LiftSkillResult)value, source);
@@ -139,6 +133,8 @@ case 105: return Read((global::SyleDor.Msg_LC_RequestExpeditionResult)value, sou
 case 106: return Read((global::SyleDor.Msg_LC_RequestMarsStateResult)value, source);
 case 107: return Read((global::SyleDor.Msg_LC_RequestMulPveStateResult)value, source);
 case 108: return Read((global::SyleDor.Msg_LC_RoleEnterResult)value, source);
+// Keys 109 to 112 are types nested in RoleEnterResult. Adding another nested type there would move
+// every key from 113 onward by one.
 case 109: return Read((global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg)value, source);
 case 110: return Read((global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync)value, source);
 case 111: return Read((global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg)value, source);
@@ -153,8 +149,6 @@ case 119: return Read((global::SyleDor.Msg_LC_SwapSkillResult)value, source);
 case 120: return Read((global::SyleDor.Msg_LC_SyncFightingScoreList)value, source);
 case 121: return Read((global::SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage)value, source);
 case 122: return Read((global::SyleDor.Msg_LC_SyncFriendList)value, source);
-// Ping and Pong have no direction prefix, so they sort between the LC and RC groups. Adding a type
-// with a name in that range moves both of them.
 case 123: return Read((global::SyleDor.Msg_LC_SyncGowBattleResult)value, source);
 case 124: return Read((global::SyleDor.Msg_LC_SyncGowStarList)value, source);
 case 125: return Read((global::SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage)value, source);
@@ -170,6 +164,8 @@ case 134: return Read((global::SyleDor.Msg_LC_UpgradeItemResult)value, source);
 case 135: return Read((global::SyleDor.Msg_LC_UpgradeLegacyResult)value, source);
 case 136: return Read((global::SyleDor.Msg_LC_UpgradeSkillResult)value, source);
 case 137: return Read((global::SyleDor.Msg_LC_UserLevelup)value, source);
+// Ping and Pong have no direction prefix, so they sort between the LC and RC groups. Adding a type
+// with a name in that range moves both of them.
 case 138: return Read((global::SyleDor.Msg_Ping)value, source);
 case 139: return Read((global::SyleDor.Msg_Pong)value, source);
 case 140: return Read((global::SyleDor.Msg_RC_AddSkill)value, source);
@@ -191,8 +187,6 @@ case 155: return Read((global::SyleDor.Msg_RC_Disappear)value, source);
 case 156: return Read((global::SyleDor.Msg_RC_EnableInput)value, source);
 case 157: return Read((global::SyleDor.Msg_RC_Enter)value, source);
 case 158: return Read((global::SyleDor.Msg_RC_HighlightPrompt)value, source);
-// EventArg is likewise nested in three messages: here, at key 180 and at key 182. Each has its own
-// key, and the keys are not interchangeable.
 case 159: return Read((global::SyleDor.Msg_RC_ImpactDamage)value, source);
 case 160: return Read((global::SyleDor.Msg_RC_ImpactRage)value, source);
 case 161: return Read((global::SyleDor.Msg_RC_LockFrame)value, source);
@@ -208,6 +202,8 @@ case 170: return Read((global::SyleDor.Msg_RC_NpcSkill)value, source);
 case 171: return Read((global::SyleDor.Msg_RC_NpcTarget)value, source);
 case 172: return Read((global::SyleDor.Msg_RC_PlayAnimation)value, source);
 case 173: return Read((global::SyleDor.Msg_RC_PublishEvent)value, source);
+// EventArg is likewise nested in three messages: here, at key 180 and at key 182. Each has its own
+// key, and the keys are not interchangeable.
 case 174: return Read((global::SyleDor.Msg_RC_PublishEvent.EventArg)value, source);
 case 175: return Read((global::SyleDor.Msg_RC_PvpCombatInfo)value, source);
 case 176: return Read((global::SyleDor.Msg_RC_RefreshItemSkills)value, source);
@@ -247,12 +243,12 @@ default: return null;
 }
 }
 /// <summary>
-/// Reads the one message value that needs special null handling. The caller passes the existing
+/// Reads the one value that needs special null handling. The caller passes the existing
 /// value boxed as object, and a null object cannot be unboxed to a value type: the cast alone would
 /// throw NullReferenceException. Without this helper, a read of this key with no supplied value
 /// would fail before any data is read.
 /// </summary>
-internal static object ReadRetType(object value, ProtoBuf.ProtoReader source) {
+private static object ReadRetType(object value, ProtoBuf.ProtoReader source) {
 // When no value is supplied, the read starts from default(RetType), the enum's zero value.
 // Otherwise the supplied value is unboxed and used as the starting point. Either way, what comes
 // back is whatever Read returns, boxed again as object, so a caller that sent null gets a value

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection.Emit;
-using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 public sealed partial class ProtobufSerializer : TypeModel
 {
@@ -21,7 +18,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // number to match the count. A wrong value still works, but a smaller one costs a rehash
         // and a larger one wastes slots.
         knownTypes = new Dictionary<Type, int>(203);
-        // Indices are dense and start at zero, with no gaps. Entries run in ordinal order of the
+        // Indices are dense and start at zero, with no gaps. Entries run in order of the
         // full type name, with each nested type placed right after its containing type. Because
         // the number is bound to the Type, inserting a new type in sorted position shifts every
         // later index by one. Appending it at 203 leaves existing indices unchanged. Each value
@@ -35,9 +32,8 @@ public sealed partial class ProtobufSerializer : TypeModel
         knownTypes.Add(typeof(SyleDor.HeroDataInfo), 3);
         knownTypes.Add(typeof(SyleDor.ItemDataMsg), 4);
         knownTypes.Add(typeof(SyleDor.LegacyDataMsg), 5);
-        // The prefixes group the messages by direction between client, lobby and room, judging by
-        // the names and the description of this table. The index does not encode direction; it
-        // only reflects sort position.
+        // The prefixes group the messages by direction between client, lobby and room. The index
+        // does not encode direction; it only reflects sort position.
         knownTypes.Add(typeof(SyleDor.Msg_CL_AddAssets), 6);
         knownTypes.Add(typeof(SyleDor.Msg_CL_AddFriend), 7);
         knownTypes.Add(typeof(SyleDor.Msg_CL_BugReport), 8);
@@ -95,9 +91,6 @@ public sealed partial class ProtobufSerializer : TypeModel
         knownTypes.Add(typeof(SyleDor.Msg_CR_SwitchDebug), 60);
         knownTypes.Add(typeof(SyleDor.Msg_CR_UserMoveToAttack), 61);
         knownTypes.Add(typeof(SyleDor.Msg_CR_UserMoveToPos), 62);
-        // Ordinal order puts uppercase before lowercase. That is why Msg_CRC_ entries (63 to 76)
-        // follow all Msg_CR_ entries, and why names that differ only in case would sort in a way
-        // that may not look alphabetical.
         knownTypes.Add(typeof(SyleDor.Msg_CRC_Create), 63);
         knownTypes.Add(typeof(SyleDor.Msg_CRC_Exit), 64);
         knownTypes.Add(typeof(SyleDor.Msg_CRC_Face), 65);
@@ -212,8 +205,6 @@ public sealed partial class ProtobufSerializer : TypeModel
         knownTypes.Add(typeof(SyleDor.Msg_RC_NotifyEarnMoney), 164);
         knownTypes.Add(typeof(SyleDor.Msg_RC_NpcDead), 165);
         knownTypes.Add(typeof(SyleDor.Msg_RC_NpcDisappear), 166);
-        // RetType is nested in Msg_RC_ShakeHands_Ret and gets its own index like any other listed
-        // type.
         knownTypes.Add(typeof(SyleDor.Msg_RC_NpcEnter), 167);
         knownTypes.Add(typeof(SyleDor.Msg_RC_NpcFace), 168);
         knownTypes.Add(typeof(SyleDor.Msg_RC_NpcMove), 169);
@@ -232,6 +223,8 @@ public sealed partial class ProtobufSerializer : TypeModel
         knownTypes.Add(typeof(SyleDor.Msg_RC_SendGfxMessageById.EventArg), 182);
         knownTypes.Add(typeof(SyleDor.Msg_RC_SetBlockedShader), 183);
         knownTypes.Add(typeof(SyleDor.Msg_RC_ShakeHands_Ret), 184);
+        // RetType is nested in Msg_RC_ShakeHands_Ret and gets its own index like any other listed
+        // type.
         knownTypes.Add(typeof(SyleDor.Msg_RC_ShakeHands_Ret.RetType), 185);
         knownTypes.Add(typeof(SyleDor.Msg_RC_ShowDlg), 186);
         knownTypes.Add(typeof(SyleDor.Msg_RC_ShowUi), 187);

@@ -174,9 +174,6 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // bytes, so the outer loop resumes after them.
                 SyleDor.Position _ = message.cur_pos; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 _ = Read(_,reader);ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                // Read can return null only when handed null, and it builds a new Position when
-                // none exists, so this guard keeps an already-set cur_pos from being overwritten
-                // with null.
                 if(_ != null) {
                     message.cur_pos = _;
                 }

@@ -6,7 +6,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// the value obj already had, so passing an existing instance merges into it. A repeated field
     /// number overwrites the earlier value, so the last one wins.
     /// </summary>
-    private static SyleDor.Msg_LC_UpgradeLegacyResult Read(SyleDor.Msg_LC_UpgradeLegacyResult obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_LC_UpgradeLegacyResult
+    private static SyleDor.Msg_LC_UpgradeLegacyResult Read(SyleDor.Msg_LC_UpgradeLegacyResult obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       // ReadFieldHeader returns 0 at the end of this message, which ends the loop. Each matched
       // field number consumes its value and continues.
@@ -75,8 +75,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           obj = new SyleDor.Msg_LC_UpgradeLegacyResult();
           global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        // Keeps the unmatched field's raw data on obj so that Write can emit it again. The cast
-        // throws InvalidCastException if the message type does not implement IExtensible.
+        // Keeps the unmatched field's raw data on obj so that Write can emit it again.
         reader.AppendExtensionData(obj);
       }
       
@@ -92,7 +91,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Same pattern as above: lazy creation, last value wins, unknown fields kept, never returns
     /// null.
     /// </summary>
-    private static SyleDor.Msg_LC_UpgradeSkillResult Read(SyleDor.Msg_LC_UpgradeSkillResult obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_LC_UpgradeSkillResult
+    private static SyleDor.Msg_LC_UpgradeSkillResult Read(SyleDor.Msg_LC_UpgradeSkillResult obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -194,7 +193,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Reads the user id (field 1) and level (field 2). Fields that are absent keep their current
     /// value.
     /// </summary>
-    private static SyleDor.Msg_LC_UserLevelup Read(SyleDor.Msg_LC_UserLevelup obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_LC_UserLevelup
+    private static SyleDor.Msg_LC_UserLevelup Read(SyleDor.Msg_LC_UserLevelup obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -257,7 +256,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads the single Int64 field 1. Any other field number is kept as extension data.
     /// </summary>
-    private static SyleDor.Msg_Ping Read(SyleDor.Msg_Ping obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_Ping
+    private static SyleDor.Msg_Ping Read(SyleDor.Msg_Ping obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -309,7 +308,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Field 1 and field 2 are both Int64 and are read the same way. Only the field number decides
     /// which member receives the value.
     /// </summary>
-    private static SyleDor.Msg_Pong Read(SyleDor.Msg_Pong obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_Pong
+    private static SyleDor.Msg_Pong Read(SyleDor.Msg_Pong obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -373,7 +372,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads obj_id (field 1) and skill_id (field 2), both Int32.
     /// </summary>
-    private static SyleDor.Msg_RC_AddSkill Read(SyleDor.Msg_RC_AddSkill obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_RC_AddSkill
+    private static SyleDor.Msg_RC_AddSkill Read(SyleDor.Msg_RC_AddSkill obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -437,7 +436,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Field 1 is a varint Int32. Fields 2 and 3 are four-byte floats. There is no field for the
     /// third axis.
     /// </summary>
-    private static SyleDor.Msg_RC_AdjustPosition Read(SyleDor.Msg_RC_AdjustPosition obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_RC_AdjustPosition
+    private static SyleDor.Msg_RC_AdjustPosition Read(SyleDor.Msg_RC_AdjustPosition obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -520,7 +519,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Field 1 is a float and field 2 is an Int32. The order here is the reverse of the position
     /// messages.
     /// </summary>
-    private static SyleDor.Msg_RC_CameraDistance Read(SyleDor.Msg_RC_CameraDistance obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_RC_CameraDistance
+    private static SyleDor.Msg_RC_CameraDistance Read(SyleDor.Msg_RC_CameraDistance obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -586,7 +585,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a string name (field 1) and a boolean flag (field 2).
     /// </summary>
-    private static SyleDor.Msg_RC_CameraEnable Read(SyleDor.Msg_RC_CameraEnable obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_RC_CameraEnable
+    private static SyleDor.Msg_RC_CameraEnable Read(SyleDor.Msg_RC_CameraEnable obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -658,7 +657,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads obj_id (field 1) and is_immediately (field 2).
     /// </summary>
-    private static SyleDor.Msg_RC_CameraFollow Read(SyleDor.Msg_RC_CameraFollow obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_RC_CameraFollow
+    private static SyleDor.Msg_RC_CameraFollow Read(SyleDor.Msg_RC_CameraFollow obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -722,7 +721,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// The layout is the same as Msg_RC_CameraDistance: a float in field 1 and an Int32 in field 2.
     /// </summary>
-    private static SyleDor.Msg_RC_CameraHeight Read(SyleDor.Msg_RC_CameraHeight obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_RC_CameraHeight
+    private static SyleDor.Msg_RC_CameraHeight Read(SyleDor.Msg_RC_CameraHeight obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {
@@ -787,7 +786,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads three floats (fields 1 to 3) and a boolean (field 4).
     /// </summary>
-    private static SyleDor.Msg_RC_CameraLookat Read(SyleDor.Msg_RC_CameraLookat obj, global::ProtoBuf.ProtoReader reader){//SyleDor.Msg_RC_CameraLookat
+    private static SyleDor.Msg_RC_CameraLookat Read(SyleDor.Msg_RC_CameraLookat obj, global::ProtoBuf.ProtoReader reader){
       int field = 0;
       while((field = reader.ReadFieldHeader()) > 0)
       {

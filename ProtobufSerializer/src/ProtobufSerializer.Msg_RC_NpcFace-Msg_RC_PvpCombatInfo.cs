@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;

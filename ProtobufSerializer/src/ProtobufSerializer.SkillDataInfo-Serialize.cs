@@ -224,8 +224,6 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             case 101: Write((global::SyleDor.Msg_LC_ReceiveFirstChargeRewardResult)value, dest); break;
             case 102: Write((global::SyleDor.Msg_LC_RequestActivityListResult)value, dest); break;
             case 103: Write((global::SyleDor.Msg_LC_RequestActivityRewardResult)value, dest); break;
-            // RetType is registered like the other types and is written through its own Write
-            // overload under this key.
             case 104: Write((global::SyleDor.Msg_LC_RequestBuyActivityResult)value, dest); break;
             case 105: Write((global::SyleDor.Msg_LC_RequestExpeditionResult)value, dest); break;
             case 106: Write((global::SyleDor.Msg_LC_RequestMarsStateResult)value, dest); break;
@@ -307,6 +305,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             case 182: Write((global::SyleDor.Msg_RC_SendGfxMessageById.EventArg)value, dest); break;
             case 183: Write((global::SyleDor.Msg_RC_SetBlockedShader)value, dest); break;
             case 184: Write((global::SyleDor.Msg_RC_ShakeHands_Ret)value, dest); break;
+            // RetType is registered like the other types and is written through its own Write
+            // overload under this key.
             case 185: Write((global::SyleDor.Msg_RC_ShakeHands_Ret.RetType)value, dest); break;
             case 186: Write((global::SyleDor.Msg_RC_ShowDlg)value, dest); break;
             case 187: Write((global::SyleDor.Msg_RC_ShowUi)value, dest); break;

@@ -1,7 +1,3 @@
-using System;
-using System.CodeDom.Compiler;
-using System.Collections.Generic;
-using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static global::SyleDor.Msg_CR_GiveUpBattle Read(global::SyleDor.Msg_CR_GiveUpBattle obj, ProtoBuf.ProtoReader reader)
@@ -28,9 +24,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // Unlike Msg_CRC_Create, zero values are still sent here. For example, hit_count 5 encodes
         // as header byte 0x10 followed by 0x05, and a 0 costs the same two bytes.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32((int)obj.max_multi_hit_count, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.max_multi_hit_count, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32((int)obj.hit_count, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.hit_count, writer);
         // Unknown fields captured on read are emitted after the known ones, so a message passes
         // through a build with an older schema without losing data.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -46,7 +42,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     // The instance is created lazily, only once a field is seen, and registered
                     // with the reader through NoteObject.
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_HitCountChanged(), reader);}
-                    int val = (int) reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.max_multi_hit_count = val;
                 }
                 continue;
@@ -54,7 +50,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 2:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_HitCountChanged(), reader);}
-                    int val = (int) reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.hit_count = val;
                 }
                 continue;
@@ -105,7 +101,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(global::SyleDor.Msg_CR_ShakeHands)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_ShakeHands), obj.GetType());}
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // auth_key is written as an unsigned varint and always sent, even when it is 0.
-        ProtoBuf.ProtoWriter.WriteUInt32((uint)obj.auth_key, writer);
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.auth_key, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::SyleDor.Msg_CR_ShakeHands Read(global::SyleDor.Msg_CR_ShakeHands obj, ProtoBuf.ProtoReader reader)
@@ -117,7 +113,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_ShakeHands(), reader);}
-                    uint val = (uint) reader.ReadUInt32();
+                    uint val = reader.ReadUInt32();
 					obj.auth_key = val;
                 }
                 continue;
@@ -134,7 +130,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(global::SyleDor.Msg_CR_SwitchDebug)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CR_SwitchDebug), obj.GetType());}
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The flag is always written; false goes out as a 0 varint.
-        ProtoBuf.ProtoWriter.WriteBoolean((bool)obj.is_debug, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(obj.is_debug, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::SyleDor.Msg_CR_SwitchDebug Read(global::SyleDor.Msg_CR_SwitchDebug obj, ProtoBuf.ProtoReader reader)
@@ -146,7 +142,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_SwitchDebug(), reader);}
-                    bool val = (bool) reader.ReadBoolean();
+                    bool val = reader.ReadBoolean();
 					obj.is_debug = val;
                 }
                 continue;
@@ -164,15 +160,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // target_id is a signed varint: small non-negative ids take 1 to 2 bytes, but any negative
         // value takes 10 bytes.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32((int)obj.target_id, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.target_id, writer);
         // Floats use Fixed32, so each takes a one-byte header plus 4 bytes no matter what value it
         // holds.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle((float)obj.attack_range, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.attack_range, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle((float)obj.cur_pos_x, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.cur_pos_x, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle((float)obj.cur_pos_z, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.cur_pos_z, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::SyleDor.Msg_CR_UserMoveToAttack Read(global::SyleDor.Msg_CR_UserMoveToAttack obj, ProtoBuf.ProtoReader reader)
@@ -184,7 +180,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_UserMoveToAttack(), reader);}
-                    int val = (int) reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.target_id = val;
                 }
                 continue;
@@ -192,7 +188,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 2:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_UserMoveToAttack(), reader);}
-                    float val = (float) reader.ReadSingle();
+                    float val = reader.ReadSingle();
 					obj.attack_range = val;
                 }
                 continue;
@@ -200,7 +196,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 3:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_UserMoveToAttack(), reader);}
-                    float val = (float) reader.ReadSingle();
+                    float val = reader.ReadSingle();
 					obj.cur_pos_x = val;
                 }
                 continue;
@@ -208,7 +204,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 4:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_UserMoveToAttack(), reader);}
-                    float val = (float) reader.ReadSingle();
+                    float val = reader.ReadSingle();
 					obj.cur_pos_z = val;
                 }
                 continue;
@@ -226,13 +222,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // All four coordinates are always written: 4 × (1 + 4) = 20 bytes, plus any extension
         // data.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle((float)obj.target_pos_x, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.target_pos_x, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle((float)obj.target_pos_z, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.target_pos_z, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle((float)obj.cur_pos_x, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.cur_pos_x, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle((float)obj.cur_pos_z, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.cur_pos_z, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::SyleDor.Msg_CR_UserMoveToPos Read(global::SyleDor.Msg_CR_UserMoveToPos obj, ProtoBuf.ProtoReader reader)
@@ -244,7 +240,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_UserMoveToPos(), reader);}
-                    float val = (float) reader.ReadSingle();
+                    float val = reader.ReadSingle();
 					obj.target_pos_x = val;
                 }
                 continue;
@@ -252,7 +248,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 2:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_UserMoveToPos(), reader);}
-                    float val = (float) reader.ReadSingle();
+                    float val = reader.ReadSingle();
 					obj.target_pos_z = val;
                 }
                 continue;
@@ -260,7 +256,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 3:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_UserMoveToPos(), reader);}
-                    float val = (float) reader.ReadSingle();
+                    float val = reader.ReadSingle();
 					obj.cur_pos_x = val;
                 }
                 continue;
@@ -268,7 +264,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 4:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CR_UserMoveToPos(), reader);}
-                    float val = (float) reader.ReadSingle();
+                    float val = reader.ReadSingle();
 					obj.cur_pos_z = val;
                 }
                 continue;
@@ -285,7 +281,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         #pragma warning disable CS0612
         if(obj.GetType() != typeof(global::SyleDor.Msg_CRC_Create)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Create), obj.GetType());}
         {
-			int val = (int)obj.role_id;
+			int val = obj.role_id;
             // Fields equal to their default are left out. The reader leaves absent fields
             // untouched, so on a fresh object they come back as the default, and when merging into
             // an existing object the earlier value is kept.
@@ -296,7 +292,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
 		{
-			bool val = (bool)obj.is_player_self;
+			bool val = obj.is_player_self;
             // Only true is written. A false flag is simply absent on the wire.
             if (val)
             {
@@ -305,7 +301,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-			int val = (int)obj.hero_id;
+			int val = obj.hero_id;
             if (val != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
@@ -313,7 +309,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-			int val = (int)obj.camp_id;
+			int val = obj.camp_id;
             if (val != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
@@ -323,7 +319,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			// Position is written as a length-prefixed sub-message. StartSubItem and EndSubItem
 			// must wrap exactly one nested Write, otherwise the length prefix will not match.
-			global::SyleDor.Position val = (global::SyleDor.Position)obj.position;
+			global::SyleDor.Position val = obj.position;
 			if (val != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
@@ -333,7 +329,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
         {
-			float val = (float)obj.face_dirction;
+			float val = obj.face_dirction;
             // A comparison with 0 also skips -0.0f, because -0.0f == 0. NaN compares unequal to 0,
             // so it is written.
             if (val != default(float))
@@ -355,7 +351,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         {
 			// scene_start_time is a 64-bit varint. Large values take up to 10 bytes, and negative
 			// values always take 10.
-			long val = (long)obj.scene_start_time;
+			long val = obj.scene_start_time;
             if (val != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
@@ -363,7 +359,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
 		{
-			string val = (global::System.String)obj.nickname;
+			string val = obj.nickname;
 			// Both null and empty nicknames are left out, so an empty string sent by the caller
 			// comes back unchanged only when the receiving object already holds an empty string.
 			if (val != null && val != string.Empty && !val.Equals(string.Empty))
@@ -382,7 +378,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-			int val = (int)obj.role_level;
+			int val = obj.role_level;
             if (val != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
@@ -390,7 +386,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-			int val = (int)obj.hero_hp;
+			int val = obj.hero_hp;
             if (val != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
@@ -409,7 +405,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    int val = (int)reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.role_id = val;
                 }
                 continue;
@@ -417,7 +413,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 2:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    bool val = (bool)reader.ReadBoolean();
+                    bool val = reader.ReadBoolean();
 					obj.is_player_self = val;
                 }
                 continue;
@@ -425,7 +421,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 3:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    int val = (int)reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.hero_id = val;
                 }
                 continue;
@@ -433,7 +429,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 4:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    int val = (int)reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.camp_id = val;
                 }
                 continue;
@@ -443,7 +439,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
                     // The existing position, if any, is passed to Read so that nested fields merge
                     // into it. The result is assigned back only when it is non-null.
-                    global::SyleDor.Position val = (global::SyleDor.Position)obj.position;
+                    global::SyleDor.Position val = obj.position;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					val = Read(val, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -454,7 +450,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 6:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    float val = (float)reader.ReadSingle();
+                    float val = reader.ReadSingle();
 					obj.face_dirction = val;
                 }
                 continue;
@@ -465,13 +461,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                     // Field 7 may arrive packed (one length-delimited block of varints) or
                     // unpacked (one header per item), so both layouts are accepted even though the
                     // writer always emits the unpacked form.
-                    global::System.Collections.Generic.List<int> lobj_skill_levels = (global::System.Collections.Generic.List<int>)obj.skill_levels; if(lobj_skill_levels == null) {lobj_skill_levels = new global::System.Collections.Generic.List<int>();}
+                    global::System.Collections.Generic.List<int> skillLevels = obj.skill_levels; if(skillLevels == null) {skillLevels = new global::System.Collections.Generic.List<int>();}
 
 					if (reader.WireType == ProtoBuf.WireType.String)
 					{
 						var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
-							lobj_skill_levels.Add((int)reader.ReadInt32());
+							skillLevels.Add(reader.ReadInt32());
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					} else
 					{
@@ -480,8 +476,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 						// same field number, so a different field is left for the outer loop.
 						do
 						{
-							int val  = (int)reader.ReadInt32();
-							lobj_skill_levels.Add(val);
+							int val  = reader.ReadInt32();
+							skillLevels.Add(val);
 						} while (reader.TryReadFieldHeader(fieldNumber));
 					}
                 }
@@ -490,7 +486,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 8:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    long val = (long)reader.ReadInt64();
+                    long val = reader.ReadInt64();
 					obj.scene_start_time = val;
                 }
                 continue;
@@ -498,7 +494,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 9:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    string val = (string)reader.ReadString();
+                    string val = reader.ReadString();
 					// A null string result leaves the current nickname as it was.
 					if (val != null) obj.nickname = val;
                 }
@@ -507,20 +503,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 10:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    global::System.Collections.Generic.List<int> lobj_shop_equipments_id = (global::System.Collections.Generic.List<int>)obj.shop_equipments_id; if(lobj_shop_equipments_id == null) {lobj_shop_equipments_id = new global::System.Collections.Generic.List<int>();}
+                    global::System.Collections.Generic.List<int> shopEquipmentIds = obj.shop_equipments_id; if(shopEquipmentIds == null) {shopEquipmentIds = new global::System.Collections.Generic.List<int>();}
 
 					if (reader.WireType == ProtoBuf.WireType.String)
 					{
 						var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
-							lobj_shop_equipments_id.Add((int)reader.ReadInt32());
+							shopEquipmentIds.Add(reader.ReadInt32());
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					} else
 					{
 						do
 						{
-							int val  = (int)reader.ReadInt32();
-							lobj_shop_equipments_id.Add(val);
+							int val  = reader.ReadInt32();
+							shopEquipmentIds.Add(val);
 						} while (reader.TryReadFieldHeader(fieldNumber));
 					}
                 }
@@ -529,7 +525,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 11:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    int val = (int)reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.role_level = val;
                 }
                 continue;
@@ -537,14 +533,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 12:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
-                    int val = (int)reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.hero_hp = val;
                 }
                 continue;
 			}
 			
-			// Every message type uses this shared path: unmatched field numbers are preserved as
-			// extension data.
+			// Unmatched field numbers are preserved as extension data.
 			if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Create(), reader);}
 			reader.AppendExtensionData(obj);
 		}
@@ -555,7 +550,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     {
         if(obj.GetType() != typeof(global::SyleDor.Msg_CRC_Exit)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Exit), obj.GetType());}
         {
-			int val = (int)obj.role_id;
+			int val = obj.role_id;
             // A role_id of 0 is not written, so an Exit with role_id 0 and no extension data
             // encodes as an empty message.
             if (val != default(int))
@@ -575,7 +570,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
                 {
                     if(obj == null) {ProtoBuf.ProtoReader.NoteObject(obj = new global::SyleDor.Msg_CRC_Exit(), reader);}
-                    int val = (int)reader.ReadInt32();
+                    int val = reader.ReadInt32();
 					obj.role_id = val;
                 }
                 continue;
@@ -592,7 +587,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         #pragma warning disable CS0612
         if(obj.GetType() != typeof(global::SyleDor.Msg_CRC_Face)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CRC_Face), obj.GetType());}
         {
-			int val = (int)obj.role_id;
+			int val = obj.role_id;
             // role_id is skipped when it is 0, but face_direction below is always written.
             if (val != default(int))
             {
@@ -603,7 +598,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			// face_direction is sent even when it is 0, so a facing of 0 is transmitted
 			// explicitly. With role_id 0 the body is 5 bytes: header byte 0x15 and 4 float bytes.
-			float val = (float)obj.face_direction;
+			float val = obj.face_direction;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
             ProtoBuf.ProtoWriter.WriteSingle(val, writer);
         }

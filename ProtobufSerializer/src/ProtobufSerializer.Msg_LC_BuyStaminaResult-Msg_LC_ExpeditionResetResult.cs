@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using ProtoBuf.Meta;
-using global::System;
-using global::System.Collections;
-using global::System.ComponentModel;
-using global::ProtoBuf;
 
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(SyleDor.Msg_LC_BuyStaminaResult obj, ProtoBuf.ProtoWriter writer) {
@@ -161,8 +156,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		// null from empty. Each element gets its own header (unpacked), so three items produce
 		// three field 1 headers.
 		if (m_ItemId != null) {
-			List<int> list = m_ItemId;
-			foreach (int current in list) {
+			List<int> itemIds = m_ItemId;
+			foreach (int current in itemIds) {
 				// The field 1 Variant tag byte is (1 << 3) | 0 = 0x08. Each element costs that
 				// byte plus its varint.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -171,10 +166,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		List<int> m_PropertyId = obj.m_PropertyId;
 		if (m_PropertyId != null) {
-			List<int> list2 = m_PropertyId;
-			foreach (int current2 in list2) {
+			List<int> propertyIds = m_PropertyId;
+			foreach (int current in propertyIds) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(current2, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 			}
 		}
 		// The scalar fields after the lists are always written, even when zero, so the receiver
@@ -275,17 +270,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				// Same two-form handling as the field 2 list: individual headers per value, or one
 				// packed, length-prefixed block.
 				if (reader.WireType != ProtoBuf.WireType.String) {
-					int fieldNumber2 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do {
 						m_ItemId.Add(reader.ReadInt32());
 					}
-					while (reader.TryReadFieldHeader(fieldNumber2));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				} else {
-					ProtoBuf.SubItemToken subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
 					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
 						m_ItemId.Add(reader.ReadInt32());
 					}
-					ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
+					ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
 				}
 				continue;
 			}
@@ -474,41 +469,41 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		if (obj.GetType() != typeof(SyleDor.Msg_LC_ExpeditionResetResult)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_ExpeditionResetResult), obj.GetType());
 		}
-		// Unlike the other writers in this file, this one writes a field only when its value
+		// This writer writes a field only when its value
 		// differs from the default, so zeros and false never reach the wire. The reader leaves an
 		// absent field at whatever value the object already holds, so a zero sent this way reads
 		// back as the constructor's value.
-		int num = obj.m_Hp;
-		if (num != 0) {
+		int hp = obj.m_Hp;
+		if (hp != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(hp, writer);
 		}
-		int num2 = obj.m_Mp;
-		if (num2 != 0) {
+		int mp = obj.m_Mp;
+		if (mp != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(mp, writer);
 		}
-		int num3 = obj.m_Rage;
-		if (num3 != 0) {
+		int rage = obj.m_Rage;
+		if (rage != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(rage, writer);
 		}
-		int num4 = obj.m_Schedule;
-		if (num4 != 0) {
+		int schedule = obj.m_Schedule;
+		if (schedule != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(schedule, writer);
 		}
-		int num5 = obj.m_LastResetTimestamp;
-		if (num5 != 0) {
+		int lastResetTimestamp = obj.m_LastResetTimestamp;
+		if (lastResetTimestamp != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(lastResetTimestamp, writer);
 		}
 		// Booleans follow the same rule: only true is written. A field 6 that is false is simply
 		// absent.
-		bool num6 = obj.m_CanReset;
-		if (num6) {
+		bool canReset = obj.m_CanReset;
+		if (canReset) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean(num6, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(canReset, writer);
 		}
 		// A null Tollgates sends nothing. A non-null one is always written as a length-delimited
 		// sub-message (wire type String), even if all its fields are default.
@@ -521,20 +516,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			Write(tollgates, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
 		}
-		bool num7 = obj.m_AllowCostGold;
-		if (num7) {
+		bool allowCostGold = obj.m_AllowCostGold;
+		if (allowCostGold) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean(num7, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(allowCostGold, writer);
 		}
-		bool num8 = obj.m_IsUnlock;
-		if (num8) {
+		bool isUnlock = obj.m_IsUnlock;
+		if (isUnlock) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean(num8, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(isUnlock, writer);
 		}
-		int num9 = obj.m_Result;
-		if (num9 != 0) {
+		int result = obj.m_Result;
+		if (result != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num9, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(result, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -604,9 +599,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 										ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 										SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg tollgateDataForMsg = Read(tollgates, reader);
 										ProtoBuf.ProtoReader.EndSubItem(token, reader);
-										SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg tollgateDataForMsg2 = tollgateDataForMsg;
-										if (tollgateDataForMsg2 != null) {
-											obj.Tollgates = tollgateDataForMsg2;
+										SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg readTollgates = tollgateDataForMsg;
+										if (readTollgates != null) {
+											obj.Tollgates = readTollgates;
 										}
 										continue;
 									}

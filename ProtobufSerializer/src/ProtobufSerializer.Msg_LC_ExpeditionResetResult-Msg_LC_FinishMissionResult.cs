@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -21,15 +20,15 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 // Zero is never written, which keeps the message short. A reader that sees no
                 // field 1 leaves Guid at the object's own value, so 0 and absent cannot be told
                 // apart on the wire.
-                ulong val = (ulong)obj.Guid;
-                if (val != (ulong)0L) {
+                ulong val = obj.Guid;
+                if (val != 0UL) {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(val, dest);
                 }
             }
             {
-                int val = (int)obj.HeroId;
-                if (val != (int)0) {
+                int val = obj.HeroId;
+                if (val != 0) {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
@@ -42,15 +41,15 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 if (val != null && val != "") ProtoWriter.WriteString(val, dest);
             }
             {
-                int val = (int)obj.Level;
-                if (val != (int)0) {
+                int val = obj.Level;
+                if (val != 0) {
                     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
-                int val = (int)obj.FightingScore;
-                if (val != (int)0) {
+                int val = obj.FightingScore;
+                if (val != 0) {
                     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
@@ -65,7 +64,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     // must be paired in this order or the lengths of enclosing messages are
                     // corrupted.
                     var tok = ProtoWriter.StartSubItem(list14[i], dest);
-                    Write((SyleDor.ItemDataMsg)(list14[i]), dest);
+                    Write(list14[i], dest);
                     ProtoWriter.EndSubItem(tok, dest);
                 }
             }
@@ -74,7 +73,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 for (int i=0, len=list15.Count; i < len; i++) {
                     ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
                     var tok = ProtoWriter.StartSubItem(list15[i], dest);
-                    Write((SyleDor.SkillDataInfo)(list15[i]), dest);
+                    Write(list15[i], dest);
                     ProtoWriter.EndSubItem(tok, dest);
                 }
             }
@@ -83,7 +82,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 for (int i=0, len=list16.Count; i < len; i++) {
                     ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
                     var tok = ProtoWriter.StartSubItem(list16[i], dest);
-                    Write((SyleDor.LegacyDataMsg)(list16[i]), dest);
+                    Write(list16[i], dest);
                     ProtoWriter.EndSubItem(tok, dest);
                 }
             }
@@ -107,55 +106,55 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     // records it with the reader before any nested content is read, so references
                     // met later resolve to this same object.
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    ulong read = (ulong)source.ReadUInt64();
-                    obj.Guid = (ulong)read;
+                    ulong read = source.ReadUInt64();
+                    obj.Guid = read;
                     break;
                 }
                 case 2: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.HeroId = (int)read;
+                    int read = source.ReadInt32();
+                    obj.HeroId = read;
                     break;
                 }
                 case 3: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     string read = source.ReadString();
                     // ReadString is guarded so that a null result never overwrites a nickname the
                     // object already holds.
-                    if (read!=null) obj.Nickname = (string)read;
+                    if (read!=null) obj.Nickname = read;
                     break;
                 }
                 case 4: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.Level = (int)read;
+                    int read = source.ReadInt32();
+                    obj.Level = read;
                     break;
                 }
                 case 5: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.FightingScore = (int)read;
+                    int read = source.ReadInt32();
+                    obj.FightingScore = read;
                     break;
                 }
                 case 6: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     List<SyleDor.ItemDataMsg> list14 = obj.EquipInfo;
                     if (list14==null) list14 = new List<SyleDor.ItemDataMsg>();
@@ -179,8 +178,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 }
                 case 7: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     List<SyleDor.SkillDataInfo> list15 = obj.SkillInfo;
                     if (list15==null) list15 = new List<SyleDor.SkillDataInfo>();
@@ -196,8 +195,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 }
                 case 8: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     List<SyleDor.LegacyDataMsg> list16 = obj.LegacyInfo;
                     if (list16==null) list16 = new List<SyleDor.LegacyDataMsg>();
@@ -218,8 +217,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 // a message that passes through unchanged keeps fields added by a newer peer.
                 default: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -229,10 +228,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // An empty message, or one with no fields, still produces an instance. This Read never
         // returns null.
         if (obj==null) {
-            object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
-            ProtoReader.NoteObject(oldObj, source);
+            object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg();
+            ProtoReader.NoteObject(created, source);
         }
-        return (SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg)obj;
+        return obj;
     }
 
     /// <summary>
@@ -245,15 +244,15 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         {
             {
-                int val = (int)obj.Type;
-                if (val != (int)0) {
+                int val = obj.Type;
+                if (val != 0) {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 // false is the default and is not written, so IsFinish travels only when true.
-                bool val = (bool)obj.IsFinish;
+                bool val = obj.IsFinish;
                 if (val != false) {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(val, dest);
@@ -291,7 +290,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 for (int i=0, len=list18.Count; i < len; i++) {
                     ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
                     var tok = ProtoWriter.StartSubItem(list18[i], dest);
-                    Write((SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg)(list18[i]), dest);
+                    Write(list18[i], dest);
                     ProtoWriter.EndSubItem(tok, dest);
                 }
             }
@@ -310,26 +309,26 @@ public sealed partial class ProtobufSerializer : TypeModel {
             {
                 case 1: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.Type = (int)read;
+                    int read = source.ReadInt32();
+                    obj.Type = read;
                     break;
                 }
                 case 2: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    bool read = (bool)source.ReadBoolean();
-                    obj.IsFinish = (bool)read;
+                    bool read = source.ReadBoolean();
+                    obj.IsFinish = read;
                     break;
                 }
                 case 3: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     List<bool> list15 = obj.IsAcceptedAward;
                     if (list15==null) list15 = new List<bool>();
@@ -352,8 +351,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 }
                 case 4: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     // Values from every occurrence of field 4 are appended in order, so a split
                     // list such as [3, 7] followed by [9] is read as [3, 7, 9].
@@ -373,8 +372,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 }
                 case 5: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     List<int> list17 = obj.EnemyAttrArray;
                     if (list17==null) list17 = new List<int>();
@@ -392,8 +391,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 }
                 case 6: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     List<SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg> list18 = obj.UserImageArray;
                     if (list18==null) list18 = new List<SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg>();
@@ -409,8 +408,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 }
                 default: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
+                        ProtoReader.NoteObject(created, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -418,10 +417,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
         }
         if (obj==null) {
-            object oldObj = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
-            ProtoReader.NoteObject(oldObj, source);
+            object created = obj = new SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg();
+            ProtoReader.NoteObject(created, source);
         }
-        return (SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg)obj;
+        return obj;
     }
 
     /// <summary>
@@ -435,32 +434,32 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // Field numbers 1 to 6 must match the cases in the matching Read. Changing a number
             // here without changing it there makes the value go into extension data on the other
             // side.
-            int val = (int)obj.m_SceneId;
+            int val = obj.m_SceneId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            int val = (int)obj.m_TollgateNum;
+            int val = obj.m_TollgateNum;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            int val = (int)obj.m_Hp;
+            int val = obj.m_Hp;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            int val = (int)obj.m_Mp;
+            int val = obj.m_Mp;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            int val = (int)obj.m_Rage;
+            int val = obj.m_Rage;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            int val = (int)obj.m_Result;
+            int val = obj.m_Result;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
@@ -478,62 +477,62 @@ public sealed partial class ProtobufSerializer : TypeModel {
             {
                 case 1: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_SceneId = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_SceneId = read;
                     break;
                 }
                 case 2: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_TollgateNum = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_TollgateNum = read;
                     break;
                 }
                 case 3: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_Hp = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_Hp = read;
                     break;
                 }
                 case 4: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_Mp = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_Mp = read;
                     break;
                 }
                 case 5: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_Rage = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_Rage = read;
                     break;
                 }
                 case 6: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_Result = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_Result = read;
                     break;
                 }
                 default: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -541,10 +540,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
         }
         if (obj==null) {
-            object oldObj = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
-            ProtoReader.NoteObject(oldObj, source);
+            object created = obj = new SyleDor.Msg_LC_FinishExpeditionResult();
+            ProtoReader.NoteObject(created, source);
         }
-        return (SyleDor.Msg_LC_FinishExpeditionResult)obj;
+        return obj;
     }
 
     /// <summary>
@@ -558,27 +557,27 @@ public sealed partial class ProtobufSerializer : TypeModel {
         {
             // m_Success is written even when false, so a failed result is always stated on the
             // wire and not inferred from absence.
-            bool val = (bool)obj.m_Success;
+            bool val = obj.m_Success;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val, dest);
         }
         {
-            int val = (int)obj.m_FinishMissionId;
+            int val = obj.m_FinishMissionId;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            int val = (int)obj.m_Gold;
+            int val = obj.m_Gold;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            int val = (int)obj.m_Exp;
+            int val = obj.m_Exp;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            int val = (int)obj.m_Diamond;
+            int val = obj.m_Diamond;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
@@ -588,7 +587,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
             var tmp10 = obj.m_UnlockMission;
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             var tok = ProtoWriter.StartSubItem(tmp10, dest);
-            Write((SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync)tmp10, dest);
+            Write(tmp10, dest);
             ProtoWriter.EndSubItem(tok, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -601,53 +600,53 @@ public sealed partial class ProtobufSerializer : TypeModel {
             {
                 case 1: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishMissionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishMissionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    bool read = (bool)source.ReadBoolean();
-                    obj.m_Success = (bool)read;
+                    bool read = source.ReadBoolean();
+                    obj.m_Success = read;
                     break;
                 }
                 case 2: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishMissionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishMissionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_FinishMissionId = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_FinishMissionId = read;
                     break;
                 }
                 case 3: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishMissionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishMissionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_Gold = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_Gold = read;
                     break;
                 }
                 case 4: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishMissionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishMissionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_Exp = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_Exp = read;
                     break;
                 }
                 case 5: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishMissionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishMissionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
-                    int read = (int)source.ReadInt32();
-                    obj.m_Diamond = (int)read;
+                    int read = source.ReadInt32();
+                    obj.m_Diamond = read;
                     break;
                 }
                 case 6: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishMissionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishMissionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
                     // The existing m_UnlockMission is passed in so incoming fields merge into it
                     // instead of replacing it. A second field 6 in the stream updates the same
@@ -656,7 +655,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     var tok = ProtoReader.StartSubItem(source);
                     var newVal = Read(oldVal, source);
                     ProtoReader.EndSubItem(tok, source);
-                    var tmp11 = (SyleDor.Msg_LC_FinishMissionResult.MissionInfoForSync)newVal;
+                    var tmp11 = newVal;
                     // A null result never clears an existing value. If the sub-message is empty,
                     // the previous mission info is left in place.
                     if (tmp11 != null)  obj.m_UnlockMission = tmp11;
@@ -664,8 +663,8 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 }
                 default: {
                     if (obj==null) {
-                        object oldObj = obj = new SyleDor.Msg_LC_FinishMissionResult();
-                        ProtoReader.NoteObject(oldObj, source);
+                        object created = obj = new SyleDor.Msg_LC_FinishMissionResult();
+                        ProtoReader.NoteObject(created, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -673,10 +672,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
             }
         }
         if (obj==null) {
-            object oldObj = obj = new SyleDor.Msg_LC_FinishMissionResult();
-            ProtoReader.NoteObject(oldObj, source);
+            object created = obj = new SyleDor.Msg_LC_FinishMissionResult();
+            ProtoReader.NoteObject(created, source);
         }
-        return (SyleDor.Msg_LC_FinishMissionResult)obj;
+        return obj;
     }
 
     /// <summary>
@@ -689,12 +688,12 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         {
             // Mission id and completion flag are always written, including 0 and false.
-            int val = (int)obj.m_MissionId;
+            int val = obj.m_MissionId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
-            bool val = (bool)obj.m_IsCompleted;
+            bool val = obj.m_IsCompleted;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val, dest);
         }

@@ -13,7 +13,7 @@ using ProtoBuf.Meta;
             if(value.GetType()!= typeof(global::SyleDor.Msg_LC_RequestBuyActivityResult))
                 ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestBuyActivityResult), value.GetType());
             {
-                int x = ((value.m_ActivityId));
+                int x = value.m_ActivityId;
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Int32 varints sign-extend negative values. So -1 takes 10 bytes while 300 takes
                 // 2 (0xAC 0x02), and negative ids or counts are costly to send.
@@ -84,7 +84,7 @@ using ProtoBuf.Meta;
             {
                 // An unsigned 64-bit varint uses 7 bits per byte. Small values take 1 byte and
                 // values of 2^63 or more take 10 bytes.
-                ulong x = ((value.m_Guid));
+                ulong x = value.m_Guid;
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteUInt64(x, writer);
             }
@@ -99,37 +99,37 @@ using ProtoBuf.Meta;
                 }
             }
             {
-                uint x = ((value.m_ServerPort));
+                uint x = value.m_ServerPort;
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(x, writer);
             }
             {
-                uint x = ((value.m_Key));
+                uint x = value.m_Key;
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(x, writer);
             }
             {
-                int x = ((value.m_HeroId));
+                int x = value.m_HeroId;
                 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
             {
-                int x = ((value.m_CampId));
+                int x = value.m_CampId;
                 ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
             {
-                int x = ((value.m_SceneType));
+                int x = value.m_SceneType;
                 ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
             {
-                int x = ((value.m_ActiveTollgate));
+                int x = value.m_ActiveTollgate;
                 ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
             {
-                int x = ((value.m_Result));
+                int x = value.m_Result;
                 ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
@@ -266,7 +266,7 @@ using ProtoBuf.Meta;
             if (value.GetType() != typeof(global::SyleDor.Msg_LC_RequestMarsStateResult))
                 ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RequestMarsStateResult), value.GetType());
             {
-                int x = ((value.m_Count));
+                int x = value.m_Count;
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
@@ -412,7 +412,7 @@ using ProtoBuf.Meta;
             {
                 // The result code is always written, even when it is 0. Every other scalar in this
                 // message is left out when zero.
-                int x = ((value.m_Result));
+                int x = value.m_Result;
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(x, writer);
             }
@@ -702,7 +702,7 @@ using ProtoBuf.Meta;
                 if(x!=null)                {
                     // A null and an empty nickname are both left out, so the two look the same on
                     // the wire.
-                    if((x != ""))
+                    if(x != "")
                     {
                         ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.String, writer);
                         ProtoWriter.WriteString(x, writer);

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using ProtoBuf;
-using SyleDor;
 using ProtoBuf.Meta;
 
 public sealed partial class ProtobufSerializer : TypeModel
@@ -19,15 +16,15 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg), obj.GetType());
         }
         {
-            int num = obj.m_SceneId;
+            int sceneId = obj.m_SceneId;
             // Zero is treated as the default and left off the wire. The reader leaves an absent
             // field untouched, so a zero round-trips only if a newly constructed object also holds
             // zero. Example: m_SceneId 5 with m_Count 0 encodes as just 08 05, where 08 is (1 <<
             // 3) | 0, field 1 as a varint.
-            if (num != 0)
+            if (sceneId != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(sceneId, writer);
             }
             int count = obj.m_Count;
             if (count != 0)
@@ -117,11 +114,11 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RoleListResult), obj.GetType());
         }
         {
-            int num = obj.m_Result;
+            int result = obj.m_Result;
             // Unlike the scene-count message, these scalars are written even when they are zero,
             // so every encoded role list carries fields 1 and 2.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(result, writer);
             // Nothing here ties m_UserInfoCount to the number of entries in m_UserInfos. The two
             // are written independently, and a reader gets whatever count was sent.
             int userInfoCount = obj.m_UserInfoCount;
@@ -133,7 +130,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             if ((GMtemp4 != null))
             {
                 List<SyleDor.Msg_LC_RoleListResult.UserInfoForMessage> GMtemp6 = GMtemp4;
-                foreach (SyleDor.Msg_LC_RoleListResult.UserInfoForMessage i in GMtemp6)
+                foreach (SyleDor.Msg_LC_RoleListResult.UserInfoForMessage userInfo in GMtemp6)
                 {
                     // Each entry is its own length-delimited field 3 with header byte (3 << 3) | 2
                     // = 0x1A. The list goes out as repeated fields, not as one block.
@@ -141,8 +138,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in after
                     // Write has emitted the entry. Each token must be closed on this same writer
                     // before the next entry starts.
-                    ProtoBuf.SubItemToken GMtemp8_Token = ProtoBuf.ProtoWriter.StartSubItem(i, writer);
-                    Write(i, writer);
+                    ProtoBuf.SubItemToken GMtemp8_Token = ProtoBuf.ProtoWriter.StartSubItem(userInfo, writer);
+                    Write(userInfo, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(GMtemp8_Token, writer);
                 }
             }
@@ -431,9 +428,9 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_StageClearResult), obj.GetType());
         }
         {
-            int num = obj.m_SceneId;
+            int sceneId = obj.m_SceneId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(sceneId, writer);
             int hitCount = obj.m_HitCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(hitCount, writer);
@@ -479,13 +476,13 @@ public sealed partial class ProtobufSerializer : TypeModel
             if ((GMtemp14 != null))
             {
                 List<SyleDor.Msg_LC_StageClearResult.MissionInfoForSync> GMtemp16 = GMtemp14;
-                foreach (SyleDor.Msg_LC_StageClearResult.MissionInfoForSync j in GMtemp16)
+                foreach (SyleDor.Msg_LC_StageClearResult.MissionInfoForSync mission in GMtemp16)
                 {
                     // Missions use field 14, whose header byte is (14 << 3) | 2 = 114, or 0x72.
                     // Field numbers up to 15 still fit the header in a single byte.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken GMtemp18_Token = ProtoBuf.ProtoWriter.StartSubItem(j, writer);
-                    Write(j, writer);
+                    ProtoBuf.SubItemToken GMtemp18_Token = ProtoBuf.ProtoWriter.StartSubItem(mission, writer);
+                    Write(mission, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(GMtemp18_Token, writer);
                 }
             }
@@ -719,9 +716,9 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_StageClearResult.MissionInfoForSync), obj.GetType());
         }
         {
-            int num = obj.m_MissionId;
+            int missionId = obj.m_MissionId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(missionId, writer);
             // The completion flag is always written, even when it is false.
             bool flag = obj.m_IsCompleted;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);

@@ -1,8 +1,5 @@
-using System;
-using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using SyleDor;
 public sealed partial class ProtobufSerializer : TypeModel
 { 
 /// <summary>
@@ -79,22 +76,22 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
             case 13:
                 {
                     if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg oldsubItem9 = instance.m_Gow;
-                    global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg newsubItem9;
+                    global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg gow = instance.m_Gow;
+                    global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg readGow;
                     SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing Gow object is passed in, so a second field 13 merges into the
                     // first one instead of replacing it. The inner Read never returns null, so the
                     // null test that follows always keeps the result.
-                    newsubItem9 = Read(oldsubItem9, source);
+                    readGow = Read(gow, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
-                    if (newsubItem9 != null) instance.m_Gow = newsubItem9;
+                    if (readGow != null) instance.m_Gow = readGow;
                     continue;
                 }
             case 14:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<int> newNewbieGuides;
-                newNewbieGuides = instance.m_NewbieGuides;
-                if (newNewbieGuides == null) newNewbieGuides = new global::System.Collections.Generic.List<int>();
+                global::System.Collections.Generic.List<int> newbieGuides;
+                newbieGuides = instance.m_NewbieGuides;
+                if (newbieGuides == null) newbieGuides = new global::System.Collections.Generic.List<int>();
                 // Repeated integers can arrive in two encodings. With the length-delimited wire
                 // type they are packed: one header followed by a block of varints, read until the
                 // block is used up. Otherwise each value carries its own header. Both forms must
@@ -102,148 +99,148 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 if (source.WireType == global::ProtoBuf.WireType.String)
                 {
                     SubItemToken token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) newNewbieGuides.Add(source.ReadInt32());
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) newbieGuides.Add(source.ReadInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
                 }
                 else
                 {
                     // The header for this first value has already been consumed by the outer loop.
                     // Only the headers of the following values are checked below.
-                    newNewbieGuides.Add(source.ReadInt32());
-                    while (source.TryReadFieldHeader(fieldNumber)) newNewbieGuides.Add(source.ReadInt32());
+                    newbieGuides.Add(source.ReadInt32());
+                    while (source.TryReadFieldHeader(fieldNumber)) newbieGuides.Add(source.ReadInt32());
                 }
                 continue;
             case 15:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> newBagItems;
-                newBagItems = instance.m_BagItems;
-                if (newBagItems == null) newBagItems = new global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg>();
+                global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> bagItems;
+                bagItems = instance.m_BagItems;
+                if (bagItems == null) bagItems = new global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg>();
                 // Repeated message fields are written as one header per element. The do loop reads
                 // the element whose header the outer loop has already consumed, then keeps reading
                 // while the next header repeats field 15.
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> oldsubItem7 = newBagItems;
-                        global::SyleDor.ItemDataMsg newsubItem7;
+                        global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> list = bagItems;
+                        global::SyleDor.ItemDataMsg item;
                         SubItemToken token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // A null target is passed so that each element is a new object. Passing an
                         // existing element would merge successive entries into one object.
-                        newsubItem7 = Read((global::SyleDor.ItemDataMsg)null, source);
+                        item = Read((global::SyleDor.ItemDataMsg)null, source);
                         // The element is bounded by its own length prefix, so an unknown field
                         // inside it stays with that element and does not leak into the parent.
                         global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
-                        oldsubItem7.Add(newsubItem7);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 16:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> newEquipments;
-                newEquipments = instance.m_Equipments;
-                if (newEquipments == null) newEquipments = new global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg>();
+                global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> equipments;
+                equipments = instance.m_Equipments;
+                if (equipments == null) equipments = new global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> oldsubItem6 = newEquipments;
-                        global::SyleDor.ItemDataMsg newsubItem6;
+                        global::System.Collections.Generic.List<global::SyleDor.ItemDataMsg> list = equipments;
+                        global::SyleDor.ItemDataMsg item;
                         SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem6 = Read((global::SyleDor.ItemDataMsg)null, source);
+                        item = Read((global::SyleDor.ItemDataMsg)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
-                        oldsubItem6.Add(newsubItem6);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 17:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo> newSkillInfo;
-                newSkillInfo = instance.m_SkillInfo;
-                if (newSkillInfo == null) newSkillInfo = new global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo>();
+                global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo> skillInfo;
+                skillInfo = instance.m_SkillInfo;
+                if (skillInfo == null) skillInfo = new global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo> oldsubItem5 = newSkillInfo;
-                        global::SyleDor.SkillDataInfo newsubItem5;
+                        global::System.Collections.Generic.List<global::SyleDor.SkillDataInfo> list = skillInfo;
+                        global::SyleDor.SkillDataInfo item;
                         SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem5 = Read((global::SyleDor.SkillDataInfo)null, source);
+                        item = Read((global::SyleDor.SkillDataInfo)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                        oldsubItem5.Add(newsubItem5);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 18:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync> newMissions;
-                newMissions = instance.m_Missions;
-                if (newMissions == null) newMissions = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync>();
+                global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync> missions;
+                missions = instance.m_Missions;
+                if (missions == null) missions = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync> oldsubItem4 = newMissions;
-                        global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync newsubItem4;
+                        global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync> list = missions;
+                        global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync item;
                         SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem4 = Read((global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync)null, source);
+                        item = Read((global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
-                        oldsubItem4.Add(newsubItem4);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 19:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg> newLegacys;
-                newLegacys = instance.m_Legacys;
-                if (newLegacys == null) newLegacys = new global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg>();
+                global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg> legacys;
+                legacys = instance.m_Legacys;
+                if (legacys == null) legacys = new global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg> oldsubItem3 = newLegacys;
-                        global::SyleDor.LegacyDataMsg newsubItem3;
+                        global::System.Collections.Generic.List<global::SyleDor.LegacyDataMsg> list = legacys;
+                        global::SyleDor.LegacyDataMsg item;
                         SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem3 = Read((global::SyleDor.LegacyDataMsg)null, source);
+                        item = Read((global::SyleDor.LegacyDataMsg)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                        oldsubItem3.Add(newsubItem3);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 20:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg> newSceneData;
-                newSceneData = instance.m_SceneData;
-                if (newSceneData == null) newSceneData = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg>();
+                global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg> sceneData;
+                sceneData = instance.m_SceneData;
+                if (sceneData == null) sceneData = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg> oldsubItem2 = newSceneData;
-                        global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg newsubItem2;
+                        global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg> list = sceneData;
+                        global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg item;
                         SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem2 = Read((global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg)null, source);
+                        item = Read((global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        oldsubItem2.Add(newsubItem2);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 21:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg> newSceneCompletedCountData;
-                newSceneCompletedCountData = instance.m_SceneCompletedCountData;
-                if (newSceneCompletedCountData == null) newSceneCompletedCountData = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg>();
+                global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg> sceneCompletedCountData;
+                sceneCompletedCountData = instance.m_SceneCompletedCountData;
+                if (sceneCompletedCountData == null) sceneCompletedCountData = new global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg> oldsubItem = newSceneCompletedCountData;
-                        global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg newsubItem;
+                        global::System.Collections.Generic.List<global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg> list = sceneCompletedCountData;
+                        global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg item;
                         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem = Read((global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg)null, source);
+                        item = Read((global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        oldsubItem.Add(newsubItem);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 22:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg> newFriends;
-                newFriends = instance.m_Friends;
-                if (newFriends == null) newFriends = new global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg>();
+                global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg> friends;
+                friends = instance.m_Friends;
+                if (friends == null) friends = new global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg> oldsubItem0 = newFriends;
-                        global::SyleDor.FriendInfoForMsg newsubItem0;
+                        global::System.Collections.Generic.List<global::SyleDor.FriendInfoForMsg> list = friends;
+                        global::SyleDor.FriendInfoForMsg item;
                         SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem0 = Read((global::SyleDor.FriendInfoForMsg)null, source);
+                        item = Read((global::SyleDor.FriendInfoForMsg)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                        oldsubItem0.Add(newsubItem0);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 23:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo> newHeros;
-                newHeros = instance.m_Heros;
-                if (newHeros == null) newHeros = new global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo>();
+                global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo> heros;
+                heros = instance.m_Heros;
+                if (heros == null) heros = new global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo> oldsubItem1 = newHeros;
-                        global::SyleDor.HeroDataInfo newsubItem1;
+                        global::System.Collections.Generic.List<global::SyleDor.HeroDataInfo> list = heros;
+                        global::SyleDor.HeroDataInfo item;
                         SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem1 = Read((global::SyleDor.HeroDataInfo)null, source);
+                        item = Read((global::SyleDor.HeroDataInfo)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                        oldsubItem1.Add(newsubItem1);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 24:
@@ -252,26 +249,26 @@ private static global::SyleDor.Msg_LC_RoleEnterResult Read(global::SyleDor.Msg_L
                 continue;
             case 25:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.Collections.Generic.List<global::SyleDor.AchievementInfo> newAchievements;
-                newAchievements = instance.m_Achievements;
-                if (newAchievements == null) newAchievements = new global::System.Collections.Generic.List<global::SyleDor.AchievementInfo>();
+                global::System.Collections.Generic.List<global::SyleDor.AchievementInfo> achievements;
+                achievements = instance.m_Achievements;
+                if (achievements == null) achievements = new global::System.Collections.Generic.List<global::SyleDor.AchievementInfo>();
                 do {
-                        global::System.Collections.Generic.List<global::SyleDor.AchievementInfo> oldsubItem8 = newAchievements;
-                        global::SyleDor.AchievementInfo newsubItem8;
+                        global::System.Collections.Generic.List<global::SyleDor.AchievementInfo> list = achievements;
+                        global::SyleDor.AchievementInfo item;
                         SubItemToken token8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newsubItem8 = Read((global::SyleDor.AchievementInfo)null, source);
+                        item = Read((global::SyleDor.AchievementInfo)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token8, source);
-                        oldsubItem8.Add(newsubItem8);
+                        list.Add(item);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 26:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 // A null string from the reader leaves any earlier nickname in place and does not
                 // clear it.
-                global::System.String newNickName = source.ReadString();
-                if (newNickName != null)
+                global::System.String nickName = source.ReadString();
+                if (nickName != null)
                 {
-                    instance.m_NickName = newNickName;
+                    instance.m_NickName = nickName;
                 }
                 continue;
             case 27:
@@ -313,7 +310,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg inst
         // Zero is never written, so zero and absent look the same on the wire. Reading then leaves
         // the member at the value the object started with. For example, GowElo 0 produces no
         // bytes, while GowElo 1500 produces a header for field 1 and a varint of two bytes.
-        if (val != (int)0)
+        if (val != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // A negative int32 is sign-extended to a 64-bit varint and takes ten bytes. Values are
@@ -323,7 +320,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg inst
     }
     {
         int val = instance.GowMatches;
-        if (val != (int)0)
+        if (val != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -331,7 +328,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg inst
     }
     {
         int val = instance.GowWinMatches;
-        if (val != (int)0)
+        if (val != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -339,7 +336,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg inst
     }
     {
         int val = instance.LeftMatchCount;
-        if (val != (int)0)
+        if (val != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -347,7 +344,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.GowDataMsg inst
     }
     {
         int val = instance.GowRank;
-        if (val != (int)0)
+        if (val != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -409,7 +406,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForS
 
     {
         int val = instance.m_MissionId;
-        if (val != (int)0)
+        if (val != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -419,7 +416,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForS
         bool val = instance.m_IsCompleted;
         // A false flag is not written. The reader treats a missing field 2 as "leave unchanged",
         // which for a new entry means it stays at the value the object started with.
-        if (val != (bool)false)
+        if (val != false)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
@@ -459,11 +456,11 @@ private static global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync Read(gl
                 continue;
             case 3:
                 if(instance == null) { instance = new global::SyleDor.Msg_LC_RoleEnterResult.MissionInfoForSync(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                global::System.String newm_Progress = source.ReadString();
+                global::System.String progress = source.ReadString();
                 // A null result from the reader leaves the existing progress text in place.
-                if (newm_Progress != null)
+                if (progress != null)
                 {
-                    instance.m_Progress = newm_Progress;
+                    instance.m_Progress = progress;
                 }
                 continue;
             default:
@@ -487,7 +484,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg in
 
     {
         int val = instance.m_SceneId;
-        if (val != (int)0)
+        if (val != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -495,7 +492,7 @@ private static void Write(global::SyleDor.Msg_LC_RoleEnterResult.SceneDataMsg in
     }
     {
         int val = instance.m_Grade;
-        if (val != (int)0)
+        if (val != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);

@@ -1,5 +1,4 @@
 #pragma warning disable 1591
-using ProtoBuf;
 using ProtoBuf.Meta;
 
     
@@ -35,7 +34,7 @@ using ProtoBuf.Meta;
                         // 4000000000 fits here but would not fit the signed reads used for fields
                         // 4 to 7.
                         uint num3 = source.ReadUInt32();
-                        instance.server_port = ((uint)(num3));
+                        instance.server_port = num3;
                         continue;
                     }
                     if ((num == 3)) {
@@ -45,7 +44,7 @@ using ProtoBuf.Meta;
                             instance = newObj1;
                         }
                         uint num4 = source.ReadUInt32();
-                        instance.key = ((uint)(num4));
+                        instance.key = num4;
                         continue;
                     }
                     if ((num == 4)) {
@@ -277,9 +276,9 @@ using ProtoBuf.Meta;
                     }
                     // When the instance already holds a list, entries are appended to it rather
                     // than replacing it.
-                    global::System.Collections.Generic.List<SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage> val = instance.m_FightingScores;
-                    if ((val == null)) {
-                        val = new global::System.Collections.Generic.List<SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage>();
+                    global::System.Collections.Generic.List<SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage> scores = instance.m_FightingScores;
+                    if ((scores == null)) {
+                        scores = new global::System.Collections.Generic.List<SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage>();
                     }
                     // The field number is saved before the loop so that TryReadFieldHeader
                     // consumes a following header only when it has the same number. A header with
@@ -294,9 +293,9 @@ using ProtoBuf.Meta;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the nested Read create a fresh entry for each
                         // element.
-                        SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage newParent = Read((SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage)null, source);
+                        SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage entry = Read((SyleDor.Msg_LC_SyncFightingScoreList.FightingScoreInfoForMessage)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        val.Add(newParent);
+                        scores.Add(entry);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -435,9 +434,9 @@ using ProtoBuf.Meta;
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         instance = newObj;
                     }
-                    global::System.Collections.Generic.List<SyleDor.FriendInfoForMsg> val = instance.m_FriendInfo;
-                    if ((val == null)) {
-                        val = new global::System.Collections.Generic.List<SyleDor.FriendInfoForMsg>();
+                    global::System.Collections.Generic.List<SyleDor.FriendInfoForMsg> friends = instance.m_FriendInfo;
+                    if ((friends == null)) {
+                        friends = new global::System.Collections.Generic.List<SyleDor.FriendInfoForMsg>();
                     }
                     // Only consecutive headers with this same number are consumed by the inner
                     // loop.
@@ -446,9 +445,9 @@ using ProtoBuf.Meta;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The FriendInfoForMsg overload creates each entry from null, inside the
                         // bounds set by StartSubItem.
-                        SyleDor.FriendInfoForMsg newParent = Read((SyleDor.FriendInfoForMsg)null, source);
+                        SyleDor.FriendInfoForMsg entry = Read((SyleDor.FriendInfoForMsg)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        val.Add(newParent);
+                        friends.Add(entry);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -694,18 +693,18 @@ using ProtoBuf.Meta;
                     }
                     // When the instance already holds a star list, entries are appended to it
                     // rather than replacing it.
-                    global::System.Collections.Generic.List<SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage> val = instance.m_Stars;
-                    if ((val == null)) {
-                        val = new global::System.Collections.Generic.List<SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage>();
+                    global::System.Collections.Generic.List<SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage> stars = instance.m_Stars;
+                    if ((stars == null)) {
+                        stars = new global::System.Collections.Generic.List<SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage>();
                     }
                     // Saved so that only following headers with this number are read as further
                     // star entries.
                     int fieldNumber = source.FieldNumber;
                     do {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage newParent = Read((SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage)null, source);
+                        SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage entry = Read((SyleDor.Msg_LC_SyncGowStarList.GowStarInfoForMessage)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        val.Add(newParent);
+                        stars.Add(entry);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;

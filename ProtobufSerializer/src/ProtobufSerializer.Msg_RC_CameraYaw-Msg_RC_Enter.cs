@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
 using System.Collections.Generic;
 using SyleDor;
 
@@ -187,10 +186,10 @@ using SyleDor;
             int num2 = value.controlled_id;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
-            bool value2 = value.control_or_release;
+            bool controlOrRelease = value.control_or_release;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // A bool travels as a single varint byte, 0 or 1, after the key (3 << 3) | 0 = 0x18.
-            ProtoWriter.WriteBoolean(value2, dest);
+            ProtoWriter.WriteBoolean(controlOrRelease, dest);
             ProtoWriter.AppendExtensionData(value, dest);
         }
 
@@ -597,9 +596,9 @@ using SyleDor;
             int num = value.obj_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
-            bool value2 = value.is_player;
+            bool isPlayer = value.is_player;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(value2, dest);
+            ProtoWriter.WriteBoolean(isPlayer, dest);
             float num2 = value.pos_x;
             ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num2, dest);
@@ -827,9 +826,9 @@ using SyleDor;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_EnableInput), value.GetType());
             }
-            bool value2 = value.is_enable;
+            bool isEnable = value.is_enable;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(value2, dest);
+            ProtoWriter.WriteBoolean(isEnable, dest);
             ProtoWriter.AppendExtensionData(value, dest);
         }
 
@@ -909,9 +908,9 @@ using SyleDor;
             ProtoWriter.WriteSingle(num4, dest);
             // is_moving and move_dir are both written unconditionally, so move_dir is sent even
             // when is_moving is false.
-            bool value2 = value.is_moving;
+            bool isMoving = value.is_moving;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(value2, dest);
+            ProtoWriter.WriteBoolean(isMoving, dest);
             float num5 = value.move_dir;
             ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num5, dest);

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -18,9 +17,9 @@ public sealed partial class ProtobufSerializer : TypeModel
         // role_id is written even when it is zero, so field 1 is always on the wire. A negative id
         // is sign-extended by the varint encoding and takes 10 bytes, while an id of 1 takes one
         // byte.
-        int key0 = obj.role_id;
+        int roleId = obj.role_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key0, writer);
+        ProtoWriter.WriteInt32(roleId, writer);
         // This re-emits any unknown fields kept from an earlier read. A message passed on through
         // this code therefore keeps fields that a newer schema added.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -73,12 +72,12 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(SyleDor.Msg_RC_RemoveSkill)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_RemoveSkill), obj.GetType());
         }
-        int key0 = obj.obj_id;
+        int objId = obj.obj_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key0, writer);
-        int key1 = obj.skill_id;
+        ProtoWriter.WriteInt32(objId, writer);
+        int skillId = obj.skill_id;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key1, writer);
+        ProtoWriter.WriteInt32(skillId, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     
@@ -136,35 +135,35 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(SyleDor.Msg_RC_Revive)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_Revive), obj.GetType());
         }
-        int key0 = obj.role_id;
+        int roleId = obj.role_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key0, writer);
-        bool key1 = obj.is_player_self;
+        ProtoWriter.WriteInt32(roleId, writer);
+        bool isPlayerSelf = obj.is_player_self;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(key1, writer);
-        int key2 = obj.hero_id;
+        ProtoWriter.WriteBoolean(isPlayerSelf, writer);
+        int heroId = obj.hero_id;
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key2, writer);
-        int key3 = obj.camp_id;
+        ProtoWriter.WriteInt32(heroId, writer);
+        int campId = obj.camp_id;
         ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key3, writer);
-        SyleDor.Position key4 = obj.position;
+        ProtoWriter.WriteInt32(campId, writer);
+        SyleDor.Position position = obj.position;
         // A null position writes no field 5 at all. The reader then leaves its own position as it
         // was rather than clearing it.
-        if (key4 != null) {
+        if (position != null) {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
             // The nested Write must sit between StartSubItem and EndSubItem. The token pair frames
             // the sub-message with its length prefix, and an unpaired call corrupts the framing of
             // every field after it.
-            global::ProtoBuf.SubItemToken token0 = ProtoWriter.StartSubItem(key4, writer);
-            Write(key4, writer);
+            global::ProtoBuf.SubItemToken token0 = ProtoWriter.StartSubItem(position, writer);
+            Write(position, writer);
             ProtoWriter.EndSubItem(token0, writer);
         }
-        float key5 = obj.face_direction;
+        float faceDirection = obj.face_direction;
         // face_direction is written as a fixed 4-byte float, not a varint. The Read side must use
         // ReadSingle for field 6 to match.
         ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(key5, writer);
+        ProtoWriter.WriteSingle(faceDirection, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     
@@ -277,18 +276,18 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(SyleDor.Msg_RC_SendGfxMessage)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessage), obj.GetType());
         }
-        bool key0 = obj.is_with_tag;
+        bool isWithTag = obj.is_with_tag;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(key0, writer);
-        string key1 = obj.name;
-        if (key1 != null) {
+        ProtoWriter.WriteBoolean(isWithTag, writer);
+        string name = obj.name;
+        if (name != null) {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(key1, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string key2 = obj.msg;
-        if (key2 != null) {
+        string msg = obj.msg;
+        if (msg != null) {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(key2, writer);
+            ProtoWriter.WriteString(msg, writer);
         }
         List<SyleDor.Msg_RC_SendGfxMessage.EventArg> list = obj.args;
         if (list != null) {
@@ -401,13 +400,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(SyleDor.Msg_RC_SendGfxMessage.EventArg)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessage.EventArg), obj.GetType());
         }
-        int key0 = obj.val_type;
+        int valType = obj.val_type;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key0, writer);
-        string key1 = obj.str_val;
-        if (key1 != null) {
+        ProtoWriter.WriteInt32(valType, writer);
+        string strVal = obj.str_val;
+        if (strVal != null) {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(key1, writer);
+            ProtoWriter.WriteString(strVal, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -468,13 +467,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(SyleDor.Msg_RC_SendGfxMessageById)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessageById), obj.GetType());
         }
-        int key0 = obj.obj_id;
+        int objId = obj.obj_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key0, writer);
-        string key1 = obj.msg;
-        if (key1 != null) {
+        ProtoWriter.WriteInt32(objId, writer);
+        string msg = obj.msg;
+        if (msg != null) {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(key1, writer);
+            ProtoWriter.WriteString(msg, writer);
         }
         List<SyleDor.Msg_RC_SendGfxMessageById.EventArg> list = obj.args;
         if (list != null) {
@@ -573,13 +572,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(SyleDor.Msg_RC_SendGfxMessageById.EventArg)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SendGfxMessageById.EventArg), obj.GetType());
         }
-        int key0 = obj.val_type;
+        int valType = obj.val_type;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(key0, writer);
-        string key1 = obj.str_val;
-        if (key1 != null) {
+        ProtoWriter.WriteInt32(valType, writer);
+        string strVal = obj.str_val;
+        if (strVal != null) {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(key1, writer);
+            ProtoWriter.WriteString(strVal, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -639,24 +638,24 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // An unsigned varint uses 7 bits per byte. For example, 100 takes one byte, 300 takes two,
         // and 0xFFFFFFFF takes five, one more than a fixed 32-bit field.
-        uint key0 = obj.rim_color_1;
+        uint rimColor1 = obj.rim_color_1;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(key0, writer);
-        float key1 = obj.rim_power_1;
+        ProtoWriter.WriteUInt32(rimColor1, writer);
+        float rimPower1 = obj.rim_power_1;
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(key1, writer);
-        float key2 = obj.rim_cutvalue_1;
+        ProtoWriter.WriteSingle(rimPower1, writer);
+        float rimCutvalue1 = obj.rim_cutvalue_1;
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(key2, writer);
-        uint key3 = obj.rim_color_2;
+        ProtoWriter.WriteSingle(rimCutvalue1, writer);
+        uint rimColor2 = obj.rim_color_2;
         ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(key3, writer);
-        float key4 = obj.rim_power_2;
+        ProtoWriter.WriteUInt32(rimColor2, writer);
+        float rimPower2 = obj.rim_power_2;
         ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(key4, writer);
-        float key5 = obj.rim_cutvalue_2;
+        ProtoWriter.WriteSingle(rimPower2, writer);
+        float rimCutvalue2 = obj.rim_cutvalue_2;
         ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(key5, writer);
+        ProtoWriter.WriteSingle(rimCutvalue2, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     
@@ -758,12 +757,12 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (obj.GetType() != typeof(SyleDor.Msg_RC_ShakeHands_Ret)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShakeHands_Ret), obj.GetType());
         }
-        SyleDor.Msg_RC_ShakeHands_Ret.RetType key0 = obj.auth_result;
+        SyleDor.Msg_RC_ShakeHands_Ret.RetType authResult = obj.auth_result;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The wire values are fixed here: RetCancel is 0 and RetOK is 1, whatever
         // numbers the C# enum gives them. Reordering the enum does not change the wire format, but
         // adding a member needs a new case here.
-        switch (key0) {
+        switch (authResult) {
             case SyleDor.Msg_RC_ShakeHands_Ret.RetType.RetCancel:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
@@ -773,7 +772,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             default:
                 // Any value not listed above, such as an integer cast to the enum, throws here
                 // rather than being sent.
-                ProtoWriter.ThrowEnumException(writer, key0);
+                ProtoWriter.ThrowEnumException(writer, authResult);
                 break;
         }
         ProtoWriter.AppendExtensionData(obj, writer);

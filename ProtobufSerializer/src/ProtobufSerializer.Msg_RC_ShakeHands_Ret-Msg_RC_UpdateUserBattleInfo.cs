@@ -123,7 +123,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // the fields below are written, so it throws instead.
         if (value.GetType() != typeof(SyleDor.Msg_RC_ShowDlg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowDlg), value.GetType());
         // Scalars are always written, even when zero, so the reader always receives field 1.
-        int _dialog_idTemp = (int)value.dialog_id;
+        int _dialog_idTemp = value.dialog_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Varint encoding grows with the magnitude. dialog_id 300 goes out as 0x08 0xAC 0x02: the
         // header is (1 << 3) | 0, followed by the low 7 bits with the continuation bit set, then
@@ -148,7 +148,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _dialog_idTemp = (int)source.ReadInt32();
+                        int _dialog_idTemp = source.ReadInt32();
                         value.dialog_id = _dialog_idTemp;
                         break;
                     }
@@ -177,7 +177,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(SyleDor.Msg_RC_ShowUi)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowUi), value.GetType());
         // A bool is written even when false, as a varint 0 or 1.
-        bool _is_showTemp = (bool)value.is_show;
+        bool _is_showTemp = value.is_show;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(_is_showTemp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -197,7 +197,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        bool _is_showTemp = (bool)source.ReadBoolean();
+                        bool _is_showTemp = source.ReadBoolean();
                         value.is_show = _is_showTemp;
                         break;
                     }
@@ -225,7 +225,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(SyleDor.Msg_RC_ShowWall value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(SyleDor.Msg_RC_ShowWall)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_ShowWall), value.GetType());
-        string _wall_nameTemp = (string)value.wall_name;
+        string _wall_nameTemp = value.wall_name;
         // A null wall_name is left off the wire entirely. A reader into a fresh instance then
         // keeps whatever the constructor set.
         if (_wall_nameTemp != null)
@@ -235,7 +235,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(_wall_nameTemp, dest);
         }
-        bool _is_showTemp = (bool)value.is_show;
+        bool _is_showTemp = value.is_show;
         // is_show is written unconditionally as field 2, after the optional field 1.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(_is_showTemp, dest);
@@ -259,9 +259,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         {
                             // Only a non-null result replaces wall_name. Otherwise the existing
                             // value stays.
-                            string _wall_nameIsAssigned = (string)source.ReadString();
-                            if (_wall_nameIsAssigned != null)
-                                value.wall_name = _wall_nameIsAssigned;
+                            string _wall_nameTemp = source.ReadString();
+                            if (_wall_nameTemp != null)
+                                value.wall_name = _wall_nameTemp;
                         }
                         break;
                     }
@@ -274,7 +274,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             value = newInst;
                         }
                         // Any nonzero varint on the wire reads as true.
-                        bool _is_showTemp = (bool)source.ReadBoolean();
+                        bool _is_showTemp = source.ReadBoolean();
                         value.is_show = _is_showTemp;
                         break;
                     }
@@ -302,7 +302,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(SyleDor.Msg_RC_StartCountDown value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(SyleDor.Msg_RC_StartCountDown)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_StartCountDown), value.GetType());
-        int _count_down_timeTemp = (int)value.count_down_time;
+        int _count_down_timeTemp = value.count_down_time;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_count_down_timeTemp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -322,7 +322,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _count_down_timeTemp = (int)source.ReadInt32();
+                        int _count_down_timeTemp = source.ReadInt32();
                         value.count_down_time = _count_down_timeTemp;
                         break;
                     }
@@ -351,10 +351,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(SyleDor.Msg_RC_StopImpact)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_StopImpact), value.GetType());
         // Both ids are always sent, zero included, so a reader cannot tell "not set" apart from 0.
-        int _obj_idTemp = (int)value.obj_id;
+        int _obj_idTemp = value.obj_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_obj_idTemp, dest);
-        int _impact_idTemp = (int)value.impact_id;
+        int _impact_idTemp = value.impact_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_impact_idTemp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -375,7 +375,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             value = newInst;
                         }
                         {
-                            int _obj_idTemp = (int)source.ReadInt32();
+                            int _obj_idTemp = source.ReadInt32();
                             value.obj_id = _obj_idTemp;
                         }
                         break;
@@ -389,7 +389,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             value = newInst;
                         }
                         {
-                            int _impact_idTemp = (int)source.ReadInt32();
+                            int _impact_idTemp = source.ReadInt32();
                             value.impact_id = _impact_idTemp;
                         }
                         break;
@@ -420,19 +420,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // The five counters use fields 1 to 5 in this order. Read in this class matches them by
         // number, so the field numbers must stay in step with it.
         if (value.GetType() != typeof(SyleDor.Msg_RC_SyncCombatStatisticInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SyncCombatStatisticInfo), value.GetType());
-        int _role_idTemp = (int)value.role_id;
+        int _role_idTemp = value.role_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_role_idTemp, dest);
-        int _kill_hero_countTemp = (int)value.kill_hero_count;
+        int _kill_hero_countTemp = value.kill_hero_count;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_kill_hero_countTemp, dest);
-        int _assit_kill_countTemp = (int)value.assit_kill_count;
+        int _assit_kill_countTemp = value.assit_kill_count;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_assit_kill_countTemp, dest);
-        int _kill_npc_countTemp = (int)value.kill_npc_count;
+        int _kill_npc_countTemp = value.kill_npc_count;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_kill_npc_countTemp, dest);
-        int _dead_countTemp = (int)value.dead_count;
+        int _dead_countTemp = value.dead_count;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_dead_countTemp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -452,7 +452,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _role_idTemp = (int)source.ReadInt32();
+                        int _role_idTemp = source.ReadInt32();
                         value.role_id = _role_idTemp;
                         break;
                     }
@@ -464,7 +464,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _kill_hero_countTemp = (int)source.ReadInt32();
+                        int _kill_hero_countTemp = source.ReadInt32();
                         value.kill_hero_count = _kill_hero_countTemp;
                         break;
                     }
@@ -476,7 +476,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _assit_kill_countTemp = (int)source.ReadInt32();
+                        int _assit_kill_countTemp = source.ReadInt32();
                         value.assit_kill_count = _assit_kill_countTemp;
                         break;
                     }
@@ -488,7 +488,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _kill_npc_countTemp = (int)source.ReadInt32();
+                        int _kill_npc_countTemp = source.ReadInt32();
                         value.kill_npc_count = _kill_npc_countTemp;
                         break;
                     }
@@ -500,7 +500,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _dead_countTemp = (int)source.ReadInt32();
+                        int _dead_countTemp = source.ReadInt32();
                         value.dead_count = _dead_countTemp;
                         break;
                     }
@@ -528,18 +528,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(SyleDor.Msg_RC_SyncProperty value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(SyleDor.Msg_RC_SyncProperty)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_SyncProperty), value.GetType());
-        int _role_idTemp = (int)value.role_id;
+        int _role_idTemp = value.role_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_role_idTemp, dest);
-        int _hpTemp = (int)value.hp;
+        int _hpTemp = value.hp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_hpTemp, dest);
-        int _npTemp = (int)value.np;
+        int _npTemp = value.np;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_npTemp, dest);
         // state travels as a plain int32 with no enum check on either side. Any number round-trips
         // unchanged.
-        int _stateTemp = (int)value.state;
+        int _stateTemp = value.state;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_stateTemp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -559,7 +559,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _role_idTemp = (int)source.ReadInt32();
+                        int _role_idTemp = source.ReadInt32();
                         value.role_id = _role_idTemp;
                         break;
                     }
@@ -571,7 +571,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _hpTemp = (int)source.ReadInt32();
+                        int _hpTemp = source.ReadInt32();
                         value.hp = _hpTemp;
                         break;
                     }
@@ -583,7 +583,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _npTemp = (int)source.ReadInt32();
+                        int _npTemp = source.ReadInt32();
                         value.np = _npTemp;
                         break;
                     }
@@ -595,7 +595,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(newInst, source);
                             value = newInst;
                         }
-                        int _stateTemp = (int)source.ReadInt32();
+                        int _stateTemp = source.ReadInt32();
                         // No range check is made on state. The value is stored exactly as
                         // received.
                         value.state = _stateTemp;
@@ -625,13 +625,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(SyleDor.Msg_RC_UpdateCoefficient value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(SyleDor.Msg_RC_UpdateCoefficient)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateCoefficient), value.GetType());
-        int _obj_idTemp = (int)value.obj_id;
+        int _obj_idTemp = value.obj_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_obj_idTemp, dest);
         // Floats use Fixed32, so they always take 4 bytes, little-endian. For example, 1.5f is
         // 0x3FC00000 and goes out as 00 00 C0 3F after the header byte 0x15, which is (2 << 3) |
         // 5. Reading it back needs ReadSingle on the same field number.
-        float _hpmax_coefficientTemp = (float)value.hpmax_coefficient;
+        float _hpmax_coefficientTemp = value.hpmax_coefficient;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
         ProtoBuf.ProtoWriter.WriteSingle(_hpmax_coefficientTemp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -652,7 +652,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             value = newInst;
                         }
                         {
-                            int _obj_idTemp = (int)source.ReadInt32();
+                            int _obj_idTemp = source.ReadInt32();
                             value.obj_id = _obj_idTemp;
                         }
                         break;
@@ -667,7 +667,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         }
                         // ReadSingle expects the Fixed32 wire type written by the matching Write.
                         // A field 2 sent as a varint would fail here instead of being converted.
-                        float _hpmax_coefficientTemp = (float)source.ReadSingle();
+                        float _hpmax_coefficientTemp = source.ReadSingle();
                         value.hpmax_coefficient = _hpmax_coefficientTemp;
                         break;
                     }
@@ -701,7 +701,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(SyleDor.Msg_RC_UpdateUserBattleInfo value, ProtoBuf.ProtoWriter dest)
     {
         if (value.GetType() != typeof(SyleDor.Msg_RC_UpdateUserBattleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateUserBattleInfo), value.GetType());
-        int _role_idTemp = (int)value.role_id;
+        int _role_idTemp = value.role_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_role_idTemp, dest);
         if (value.skill_info != null)
@@ -709,7 +709,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // One token is reused across the loop. Each StartSubItem must be closed by its
             // EndSubItem before the next element starts, or the length prefixes nest wrongly.
             ProtoBuf.SubItemToken token;
-            System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo> _skill_infoTemp = (System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo>)value.skill_info;
+            System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo> _skill_infoTemp = value.skill_info;
             foreach (SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo item in _skill_infoTemp)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -722,13 +722,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         // preset_index is written between the two repeated blocks to keep field numbers in
         // ascending order. It is always present, including 0.
-        int _preset_indexTemp = (int)value.preset_index;
+        int _preset_indexTemp = value.preset_index;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_preset_indexTemp, dest);
         if (value.equip_info != null)
         {
             ProtoBuf.SubItemToken token;
-            System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo> _equip_infoTemp = (System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo>)value.equip_info;
+            System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo> _equip_infoTemp = value.equip_info;
             foreach (SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo item in _equip_infoTemp)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
@@ -741,7 +741,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if (value.legacy_info != null)
         {
             ProtoBuf.SubItemToken token;
-            System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo> _legacy_infoTemp = (System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo>)value.legacy_info;
+            System.Collections.Generic.List<SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo> _legacy_infoTemp = value.legacy_info;
             foreach (SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo item in _legacy_infoTemp)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
@@ -751,7 +751,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // hero_hp is always written as the last known field, before any extension data.
-        int _hero_hpTemp = (int)value.hero_hp;
+        int _hero_hpTemp = value.hero_hp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_hero_hpTemp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using ProtoBuf;
 using ProtoBuf.Meta;
 
 
-using SyleDor;
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
@@ -73,9 +71,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passes null so that every element is a fresh PresetInfo rather than an
                         // update of an earlier element.
-                        global::SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo value = global::ProtobufSerializer.Read((global::SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo)null, reader);
+                        global::SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo preset = Read((global::SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        targetList.Add(value);
+                        targetList.Add(preset);
                     }
                     while (reader.TryReadFieldHeader(intValue));
                     continue;
@@ -118,7 +116,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     {
                         List<global::SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo> targetList = equipList;
                         token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo equipValue = global::ProtobufSerializer.Read((global::SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo)null, reader);
+                        global::SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo equipValue = Read((global::SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         targetList.Add(equipValue);
                     }
@@ -148,7 +146,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     {
                         List<global::SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo> targetList = legacyList;
                         token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo legacyValue = global::ProtobufSerializer.Read((global::SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo)null, reader);
+                        global::SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo legacyValue = Read((global::SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         targetList.Add(legacyValue);
                     }
@@ -954,11 +952,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
-        int postions = obj.Postions;
-        if (postions != 0)
+        int positions = obj.Postions;
+        if (positions != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(postions, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(positions, writer);
         }
         int heroId = obj.HeroId;
         if (heroId != 0)

@@ -1,12 +1,10 @@
 #pragma warning disable CS1591, CS0612
-using System;
 using ProtoBuf.Meta;
 
 public sealed partial class ProtobufSerializer : TypeModel
 {
     /// <summary>
-    /// This maps each handled message type to an int. The entries are not set in the code shown
-    /// here.
+    /// Maps each registered type to its key; the static constructor fills it.
     /// </summary>
     private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
 
@@ -111,12 +109,11 @@ public sealed partial class ProtobufSerializer : TypeModel
         var rewardStates = value.m_RewardStates;
         if (rewardStates != null)
         {
-            System.Collections.Generic.List<int> list = rewardStates;
             // Entries are written unpacked: each one gets its own field-4 header, header byte (4
             // << 3) | 0 = 0x20. Zero entries are still written, so the count and order of the list
             // survive. The reader accepts both this form and the packed form.
-            for(var index = 0; index < list.Count; ++index) {
-                var item = list[index];
+            for(var index = 0; index < rewardStates.Count; ++index) {
+                var item = rewardStates[index];
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(item, writer);
             }
@@ -128,7 +125,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         int fieldNumber;
         // The reader loop here works the same way as in the other Read methods. Field 4 is the
-        // only repeated field handled in this file.
+        // only repeated field of ActivityInfo.
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         switch (fieldNumber)
         {
@@ -158,11 +155,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                 // varints.
                 if (reader.WireType != ProtoBuf.WireType.String)
                 {
-                    int field = fieldNumber;
                     // The do/while reads the value that belongs to the header already consumed by
                     // ReadFieldHeader before checking for another. With a while loop instead, the
                     // first entry would be left unread and the stream would fall out of step.
-                    do states.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(field));
+                    do states.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
                 }
                 else {
                     // The packed block is a length-delimited sub-item. StartSubItem limits reading
@@ -245,8 +241,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 5:
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
                 // ReadBoolean takes the varint; any non-zero value reads as true.
-                var isBlack = reader.ReadBoolean();
-                value.IsBlack = isBlack;
+                value.IsBlack = reader.ReadBoolean();
                 continue;
             default:
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.FriendInfoForMsg(), reader);
@@ -427,8 +422,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 continue;
             case 4:
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
-                var isUnlock = reader.ReadBoolean();
-                value.IsUnlock = isUnlock;
+                value.IsUnlock = reader.ReadBoolean();
                 continue;
             default:
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new SyleDor.LegacyDataMsg(), reader);
